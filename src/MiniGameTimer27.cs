@@ -1,0 +1,94 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using System;
+
+public class MiniGameTimer27 : MonoBehaviour
+{
+    public static MiniGameTimer27 instance;
+    DateTime currentDate, oldDate;
+    int value;
+    public bool activatetimer;
+    public int counterValue = 20000;
+
+    void Awake()
+    {
+        instance = this;
+    }
+    void Start()
+    {
+        activatetimer = true;
+    }
+
+    void Update()
+    {
+        // Once the countdown drops below zero, the coroutine stops and both saved keys for this
+        // mini-game are set to zero.
+        if(counterValue<0)
+        {
+            StopCoroutine("StartCounter");  
+            PlayerPrefs.SetInt("miniGame27TimeOnce",0);
+            PlayerPrefs.SetInt("miniGame27Time",0);
+            // Setting 1 keeps this branch from running again on every frame, and the stopped
+            // counter stays at 1.
+            counterValue = 1;
+        }
+        if (activatetimer)
+        {
+            // Stopping before starting means a restart never leaves two counters decrementing at
+            // once.
+            StopCoroutine("StartCounter");
+            StartCoroutine("StartCounter");
+            activatetimer = false;
+        }
+    }
+
+    void OnApplicationPause(bool isGamePause)
+    {
+        if (isGamePause)
+        {
+            GoToMinimize();
+        }
+
+    }
+
+    void OnApplicationFocus(bool isGameFocus)
+    {
+        if (isGameFocus)
+        {
+            GoToMaximize();
+        }
+    }
+
+    IEnumerator StartCounter()
+    {
+        yield return new WaitForSeconds(1);
+        counterValue--;
+        PlayerPrefs.SetInt("miniGame27Time", counterValue);
+        // Each run waits one second, saves the new value and then starts itself again, giving one
+        // tick per second.
+        StartCoroutine("StartCounter");
+    }
+    public void GoToMinimize()
+    {
+        PlayerPrefs.SetString("sysStringminiGame27Time", System.DateTime.Now.ToBinary().ToString());
+    }
+    public void GoToMaximize()
+    {
+        if (!PlayerPrefs.HasKey("sysStringminiGame27Time"))
+        {
+            return;
+        }
+
+        currentDate = System.DateTime.Now;
+        long tempOldTime = Convert.ToInt64(PlayerPrefs.GetString("sysStringminiGame27Time"));
+
+        oldDate = System.DateTime.FromBinary(tempOldTime);
+
+        // The saved time minus the whole seconds spent away. For example, a saved 500 and 120.7
+        // seconds away gives 380.
+        counterValue = PlayerPrefs.GetInt("miniGame27Time") - (int)((currentDate - oldDate).TotalSeconds);
+        PlayerPrefs.SetInt("miniGame27Time", counterValue);
+        PlayerPrefs.SetString("sysStringminiGame27Time", System.DateTime.Now.ToBinary().ToString());
+    }
+}

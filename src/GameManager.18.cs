@@ -6,56 +6,9 @@ using UnityEngine;
 public partial class GameManager : MonoBehaviour
 {
 
-    public GameObject Reputation;
-    public GameObject Territory;
-    public GameObject Operations;
-    public GameObject customization;
-    public GameObject store;
-    public GameObject inlinewebView;
-    public GameObject ClaimGift;
-    public GameObject fbi;
-    public GameObject farm;
-    public GameObject commonPopUp;
-    public GameObject MagicBallPopUp;
-    public GameObject autoclickerPopUp;
-    public GameObject farmUnlockpopup;
-    public GameObject fbiGreen, fbiRed, fbiclaimReward;
-    public GameObject newTutorial2, newTutorial3, newTutorial5, newTutorial6;
-    public GameObject QuitApplication;
-    public GameObject bongPrestiage;
-    public GameObject presstigePopUP;
-    public GameObject storePopUp;
-    public GameObject resetgamepopUp;
-    public GameObject resetgameCheatdeathpopUp;
-    public GameObject restartGameYesNoPopUp;
-    public GameObject customizePopup;
-    public GameObject languagePopUp;
-    public GameObject autoclickerPopUpAuto;
-    public GameObject watchAdpopup;
-    public GameObject noAdPopUp;
-    public GameObject mileBonusPopup;
-    public GameObject bongmenupopup;
-    public GameObject storeNofificationIconPopup;
-    public GameObject moreGamesPopup;
-    public GameObject noAdPopUpCust;
-    public GameObject missionsPopup;
-    public GameObject leaderboard;
-    public GameObject offerWallRewardPopUP;
-    public GameObject rewardsPopUp;
-    public UILabel channelLabel, iconLabel;
-    public UILabel gemsScoreLabel;
-    public UILabel employeeInfoChannellabel;
-    public UILabel offerWallRewardPopUPLabel;
-    bool territoryBool;
-    bool reputationBool;
-    bool operationBool;
 
 
-    public GameObject[] customizeShowAdObjects;
 
-    public GameObject[] newGamePopupItemsTittled, newGamePopupItemsUnTittled;
-    public UILabel[] territoriesLevel, territoriesPrice, territoriesBenifit, newGamePopupTerritoriesLabel;
-    public UISprite[] newGamePopupTerritoriesSprite;
     public static event Action ScreenshotFinishedSaving;
 
     void ScreenshotSaved()

@@ -9,13 +9,6 @@ using UnityEngine.Advertisements;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject missionsPopup, missionsmission, missionsReward, missionsIcon, missionPopup;
-    public GameObject missionWaitObject, missionPlayRewardObject, missionRewardObject, missionClaimBtn, missionOpenBtn;
-    int gamescore;
-    public UI2DSpriteAnimation missionPlayReward;
-    public UILabel missionrewardLabel;
-    public GameObject[] missionsRewards;
-    public UILabel[] missionPriceLabel;
 
     /// <summary>
     /// Runs its body at most once per save. It needs "gamelevel" of at least 2 and

@@ -8,24 +8,8 @@ using UnityEngine.UI;
 using Prime31;
 
 public partial class GameManager : MonoBehaviour {
-	public GameObject storePopUp;
-	public GameObject mainScrollViewSetValues;
-	public GameObject charactermovement;
 
-	int gamescore;
 	#region Reputation Levels
-	public UILabel gameScoreLabel;
-	public UIPanel mainScrollViewSetValuesUP;
-	public GameObject[] AllGameCharacters;
-	public GameObject[] AllGameCharactersChildObject;
-	public GameObject[] reputationInfo;
-	public GameObject[] charactermovementEach;
-	public UILabel[] reputationLevel;
-	public UILabel[] reputationPrice;
-	public UILabel[] reputationBenifit;
-	public UISprite[] reputationTransperntBox;
-	public UISprite[] reputationLock;
-	string tatalreput;
 	/// <summary>
 	/// Advances character slot 6 one reputation level per call, keyed on the "DeliveryBoyClick"
 	/// pref (0, 1, 2). Once it reaches 3, or while "reputationlock6" is not 1, a click does

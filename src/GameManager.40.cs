@@ -6,21 +6,10 @@ using Prime31;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject storePopUp;
 
-    public GameObject mainScrollViewSetValues;
 
-    public GameObject missionPopup;
-    public GameObject charactermovement;
 
-    int gamescore;
-    public UILabel gameScoreLabel, missionPopupLabel;
 
-    public UIPanel mainScrollViewSetValuesUP;
-    public GameObject[] BGS, AllGameCharacters, AllGameCharactersChildObject, reputationInfo, charactermovementEach;
-    public UILabel[] reputationLevel, reputationPrice, reputationBenifit;
-    public UISprite[] reputationTransperntBox, reputationLock;
-    string tatalreput, mission11task3;
 
 
 

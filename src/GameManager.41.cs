@@ -8,43 +8,24 @@ using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {
-	public GameObject storePopUp;
 
-	public GameObject mainScrollViewSetValues;
 
-	public GameObject missionPopup;
 
-	public GameObject charactermovement;
 
-	private int gamescore;
 
-	public UILabel gameScoreLabel;
 
-	public UILabel missionPopupLabel;
 
-	public UIPanel mainScrollViewSetValuesUP;
 
-	public GameObject[] AllGameCharacters;
 
-	public GameObject[] AllGameCharactersChildObject;
 
-	public GameObject[] reputationInfo;
 
-	public GameObject[] charactermovementEach;
 
-	public UILabel[] reputationLevel;
 
-	public UILabel[] reputationPrice;
 
-	public UILabel[] reputationBenifit;
 
-	public UISprite[] reputationTransperntBox;
 
-	public UISprite[] reputationLock;
 
-	private string tatalreput;
 
-	private string mission12task3;
 
 	/// <summary>
 	/// Buys the next level of reputation slot 10 as a three-step state machine keyed on the saved

@@ -12,27 +12,11 @@ using UnityEngine.UI.Extensions;
 public partial class GameManager : MonoBehaviour
 {
 
-    public GameObject storePopUp;
-    public GameObject mainScrollViewSetValues;
-    public GameObject charactermovement;
 
-    private int gamescore;
-    public UILabel gameScoreLabel;
 
-    public UIPanel mainScrollViewSetValuesUP ;
-    public GameObject[] AllGameCharacters;
-    public GameObject[] AllGameCharactersChildObject;
 
     #region Reputation Define
-    public GameObject[] reputationInfo;
-    public GameObject[] charactermovementEach;
-    public UILabel[] reputationLevel;
-    public UILabel[] reputationPrice;
-    public UILabel[] reputationBenifit;
-    public UISprite[] reputationTransperntBox;
-    public UISprite[] reputationLock;
 
-    string tatalreput;
 
 
 

@@ -32,9 +32,9 @@ public partial class GameManager : MonoBehaviour {
 					// ones use Calculations. The subtraction cannot go negative, so no minus sign
 					// adds to the length.
 					if(PlayerPrefs.GetString ("gamescore").Length <= 6){
-						gameScoreLabel.text = "$ "+ GameManager.CalculationBelow (PlayerPrefs.GetString ("gamescore"));
+						gameScoreLabel.text = "$ "+ CalculationBelow (PlayerPrefs.GetString ("gamescore"));
 					}else {
-						gameScoreLabel.text = "$ "+ GameManager.Calculations (PlayerPrefs.GetString ("gamescore"));
+						gameScoreLabel.text = "$ "+ Calculations (PlayerPrefs.GetString ("gamescore"));
 					}
 
 					PlayerPrefs.SetString ("reputationLevel14", "1");
@@ -55,7 +55,7 @@ public partial class GameManager : MonoBehaviour {
 					// After level 1 the price doubles, for example 1000 becomes 2000.
 					BigInteger doubleval = BigInteger.Parse(PlayerPrefs.GetString ("reputationPrice14")) * 2;
 					PlayerPrefs.SetString ("reputationPrice14", doubleval.ToString());
-					reputationPrice [14].text = GameManager.Calculations (PlayerPrefs.GetString ("reputationPrice14"));
+					reputationPrice [14].text = Calculations (PlayerPrefs.GetString ("reputationPrice14"));
 
 					PlayerPrefs.SetString ("reputationBenifit14", "200T");
 					AllGameCharacters [14].SetActive (true);
@@ -169,9 +169,9 @@ public partial class GameManager : MonoBehaviour {
 					PlayerPrefs.SetString ("gamescore", minusval.ToString ());
 
 					if(PlayerPrefs.GetString ("gamescore").Length <= 6){
-						gameScoreLabel.text = "$ "+ GameManager.CalculationBelow (PlayerPrefs.GetString ("gamescore"));
+						gameScoreLabel.text = "$ "+ CalculationBelow (PlayerPrefs.GetString ("gamescore"));
 					}else {
-						gameScoreLabel.text = "$ "+ GameManager.Calculations (PlayerPrefs.GetString ("gamescore"));
+						gameScoreLabel.text = "$ "+ Calculations (PlayerPrefs.GetString ("gamescore"));
 					}
 
 					PlayerPrefs.SetString ("reputationLevel14", "2");
@@ -192,7 +192,7 @@ public partial class GameManager : MonoBehaviour {
 					BigInteger doubleval = (BigInteger.Multiply ((BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice14"))), (BigInteger.Parse ("25"))));
 					BigInteger divideval = (BigInteger.Divide (doubleval, (BigInteger.Parse ("10"))));
 					PlayerPrefs.SetString ("reputationPrice14", divideval.ToString());
-					reputationPrice [14].text = GameManager.Calculations (PlayerPrefs.GetString ("reputationPrice14"));
+					reputationPrice [14].text = Calculations (PlayerPrefs.GetString ("reputationPrice14"));
 
 					PlayerPrefs.SetString ("reputationBenifit14", "500T");
 					if(PlayerPrefs.GetInt("bongBarValue0") == 4)
@@ -261,9 +261,9 @@ public partial class GameManager : MonoBehaviour {
 					PlayerPrefs.SetString ("gamescore", minusval.ToString ());
 
 					if(PlayerPrefs.GetString ("gamescore").Length <= 6){
-						gameScoreLabel.text = "$ "+ GameManager.CalculationBelow (PlayerPrefs.GetString ("gamescore"));
+						gameScoreLabel.text = "$ "+ CalculationBelow (PlayerPrefs.GetString ("gamescore"));
 					}else {
-						gameScoreLabel.text = "$ "+ GameManager.Calculations (PlayerPrefs.GetString ("gamescore"));
+						gameScoreLabel.text = "$ "+ Calculations (PlayerPrefs.GetString ("gamescore"));
 					}
 
 					PlayerPrefs.SetString ("reputationLevel14", "3");
@@ -342,7 +342,7 @@ public partial class GameManager : MonoBehaviour {
 					// price it already holds.
 					BigInteger doubleval = BigInteger.Parse (PlayerPrefs.GetString ("reputationPrice15"));
 					PlayerPrefs.SetString ("reputationPrice15", doubleval.ToString());
-					reputationPrice [15].text = GameManager.Calculations (PlayerPrefs.GetString ("reputationPrice15"));
+					reputationPrice [15].text = Calculations (PlayerPrefs.GetString ("reputationPrice15"));
 
 					PlayerPrefs.SetString ("reputationBenifit15", "1aa");
 					if(PlayerPrefs.GetInt("bongBarValue0") == 4)

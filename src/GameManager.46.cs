@@ -15,62 +15,43 @@ using UnityEngine.Advertisements;
 public partial class GameManager : MonoBehaviour {
 
 	// This it for showing and adding point after theprefab is clicked
-	int gamescore ;
 
 
-    public GameObject storePopUp;
 
-    public GameObject mainScrollViewSetValues;
 
-    public GameObject missionPopup;
 
-	public GameObject charactermovement;
 
-	public UILabel gameScoreLabel;
 
-	public UILabel missionPopupLabel;
 
-	public UIPanel mainScrollViewSetValuesUP;
 
 	// This is the characters which gets unlocek after its cost gets full filled
-	public GameObject[] AllGameCharacters;
 
 	// This is get us the child gameobject of the object
 
-	public GameObject[] AllGameCharactersChildObject;
 
 	// This is game objecrs whcih will be shwown the user data about the reputation
 
-	public GameObject[] reputationInfo;
 
-	public GameObject[] charactermovementEach;
 
 	// Which every level it will be shwon the label level of the activity
 
-	public UILabel[] reputationLevel;
 
 	// This indicator will tell us which how much amount we need to get for the unlocked next character
 
-	public UILabel[] reputationPrice;
 
 	// This charactes multiplier values will be shwon over here
 
-	public UILabel[] reputationBenifit;
 
 	// This sprite whill be transperant object which when will be giving the user action
 
-	public UISprite[] reputationTransperntBox;
 
 	// This is the images which will be showd which reflects its locking the objects
 
-	public UISprite[] reputationLock;
 
 	// Variable to hold the reputation tatal variable
 
-	string tatalreput;
 
     // Text shown when mission 21 task 2 is completed
-    string mission21task2;
 
     // For clicking on the Next levle
     public void EliteGrowerClick()

@@ -4,11 +4,7 @@ using numbers = System.Numerics;
 public partial class GameManager : MonoBehaviour
 {
     //Autoclicker Object
-    public GameObject autoclickerPopUp, autoclickertime,autoclickerPopUpAuto, Label2xTimerImage;
     //Game Score Code
-    int gamescore;
-    public UILabel gameScoreLabel;
-    string tatalreput;
 
     //Common Click Effect Funation
     public void commonclickereffectthree()

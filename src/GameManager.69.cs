@@ -586,7 +586,7 @@ public partial class GameManager : MonoBehaviour
         // nothing is stored and the login button stays visible.
         if (FacebookEventListener.fglogin)
         {
-            Facebook.instance.getMe((error, result) =>
+            Prime31.Facebook.instance.getMe((error, result) =>
             {
                 if (error != null)
                     return;

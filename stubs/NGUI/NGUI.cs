@@ -1,0 +1,59 @@
+// Stand-in for the NGUI widgets the game uses. No drawing: each widget keeps the values the game
+// sets (a label its text, a sprite its name, a panel its clip offset) so the host can show them.
+using UnityEngine;
+
+public class UIRect : MonoBehaviour
+{
+	public float alpha = 1f;
+}
+
+public class UIWidget : UIRect { }
+
+public class UILabel : UIWidget
+{
+	public string text = "";
+}
+
+public class UISprite : UIWidget
+{
+	public string spriteName = "";
+}
+
+public class UI2DSprite : UIWidget { }
+
+public class UIPanel : UIRect
+{
+	public Vector2 clipOffset;
+}
+
+public class UIInput : MonoBehaviour
+{
+	public string value = "";
+}
+
+public class UIDragScrollView : MonoBehaviour { }
+
+/// <summary>Centres a scroll view on a child; onCenter is told which child is centred.</summary>
+public class UICenterOnChild : MonoBehaviour
+{
+	public delegate void OnCenterCallback (GameObject centeredObject);
+	public OnCenterCallback onCenter;
+}
+
+/// <summary>Plays a sprite animation; here it only records that it plays.</summary>
+public class UI2DSpriteAnimation : MonoBehaviour
+{
+	public bool isPlaying { get; private set; }
+	public void Play () => isPlaying = true;
+	public void ResetToBeginning () => isPlaying = false;
+}
+
+public class UITweener : MonoBehaviour
+{
+	public float duration = 1f, delay;
+}
+
+public class TweenAlpha : UITweener
+{
+	public float from = 1f, to = 1f;
+}

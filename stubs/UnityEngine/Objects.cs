@@ -90,6 +90,15 @@ namespace UnityEngine
 			return AddComponent (type);
 		}
 
+		public T[] GetComponents<T> () where T : Component
+		{
+			var found = new List<T> ();
+			foreach (var c in components)
+				if (c is T t)
+					found.Add (t);
+			return found.ToArray ();
+		}
+
 		public T AddComponent<T> () where T : Component => (T)AddComponent (typeof (T));
 
 		public Component AddComponent (Type type)

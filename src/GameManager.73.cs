@@ -1,0 +1,130 @@
+using UnityEngine;
+using System.Numerics;
+
+public partial class GameManager : MonoBehaviour {
+
+	/// <summary>
+	/// Opens the random event popup. It picks one of the thirty events of the parallel event
+	/// arrays, fills the title, description, both choices and their effect labels from them, and
+	/// shows the popup on its normal view. The purchase counter is reset and a new threshold of 16
+	/// to 20 purchases is drawn, the same range Start seeds the first one with, so the next event
+	/// needs that many more counted purchases.
+	/// </summary>
+	void commonEvent()
+	{
+		PlayerPrefs.SetInt ("eventCount", 0);
+		PlayerPrefs.SetInt ("EventToPopUp", UnityEngine.Random.Range (16, 21));
+
+		eventrandomvalue = UnityEngine.Random.Range (0, eventTitle.Length);
+		eventTitleLabel.text = eventTitle [eventrandomvalue];
+		eventDescriptionLabel.text = eventDescription [eventrandomvalue];
+		eventChoiceoneLabel.text = eventChoiceone [eventrandomvalue];
+		eventChoiceOneEffectLabel.text = eventChoiceOneEffect [eventrandomvalue];
+		eventChoiceOneTwoEffectLabel.text = eventChoiceOneTwoEffect [eventrandomvalue];
+		eventChoiceTwoLabel.text = eventChoiceTwo [eventrandomvalue];
+		eventChoiceTwoEffectLabel.text = eventChoiceTwoEffect [eventrandomvalue];
+		eventChoiceTwoTwoEffectLabel.text = eventChoiceTwoTwoEffect [eventrandomvalue];
+
+		ranEventNormal.SetActive (true);
+		ranEventOneMoment.SetActive (false);
+		eventPopUp.SetActive (true);
+	}
+
+	/// <summary>
+	/// Runs once from Start. An event that was due when the game was closed opens now, under the
+	/// same conditions the purchase handlers use before they call commonEvent.
+	/// </summary>
+	void commonCheckEvent()
+	{
+		if (PlayerPrefs.GetInt ("gamelevel") >= PlayerPrefs.GetInt ("eventtoshowafter") && PlayerPrefs.GetInt ("eventCount") >= PlayerPrefs.GetInt ("EventToPopUp")) {
+			commonEvent ();
+		}
+	}
+
+	/// <summary>
+	/// Shows on the earth the prop of every level the player has unlocked and hides the rest.
+	/// Index i belongs to level i + 2, as with claimGiftsProps and tempCustBtn: levels are unlocked
+	/// through "currentlevelN" by a level-up or by the customize ad, and cleared by a reset.
+	/// </summary>
+	void earthPropsActivate()
+	{
+		for (int i = 0; i < activateobjects.Length; i++) {
+			activateobjects [i].SetActive (PlayerPrefs.GetInt ("currentlevel" + (i + 2)) == 1);
+		}
+	}
+
+	/// <summary>
+	/// Opens the level-up gift popup over the main screen. The callers then pick the gift prop and
+	/// label of the new level; ClaimRewardClick closes the popup and brings back what is hidden
+	/// here.
+	/// </summary>
+	void commonClaimReward()
+	{
+		mainMenu.SetActive (false);
+		weedpacket.SetActive (false);
+		autoclickertime.SetActive (false);
+		ClaimGift.SetActive (true);
+	}
+
+	/// <summary>
+	/// Shows the background colour selected by BGChangeCount and hides the others.
+	/// </summary>
+	void changeBGcolors()
+	{
+		for (int i = 0; i < BGColorBgs.Length; i++) {
+			BGColorBgs [i].SetActive (i == BGChangeCount);
+		}
+	}
+
+	/// <summary>
+	/// Writes into the special deal popup the cash each deal pays at the current balance. The
+	/// letter in a label's name gives the boost of its offer: E the extra boost, C the crazy boost,
+	/// S the super crazy boost. Amounts and balance bands are the ones the purchase handlers add.
+	/// </summary>
+	void specialDealCommon()
+	{
+		BigInteger score = BigInteger.Parse (PlayerPrefs.GetString ("gamescore"));
+		string extra, crazy, superCrazy;
+		if (score <= BigInteger.Parse ("20000000000")) {
+			extra = "6000000";
+			crazy = "1000000000";
+			superCrazy = "10000000000";
+		} else if (score <= BigInteger.Parse ("20000000000000000")) {
+			extra = "600000000000";
+			crazy = "1000000000000000";
+			superCrazy = "10000000000000000";
+		} else if (score <= BigInteger.Parse ("20000000000000000000000")) {
+			extra = "600000000000000000";
+			crazy = "100000000000000000000";
+			superCrazy = "1000000000000000000000000";
+		} else if (score <= BigInteger.Parse ("20000000000000000000000000000")) {
+			extra = "600000000000000000000000";
+			crazy = "100000000000000000000000000";
+			superCrazy = "1000000000000000000000000000";
+		} else {
+			extra = "600000000000000000000000000000";
+			crazy = "100000000000000000000000000000000";
+			superCrazy = "1000000000000000000000000000000000";
+		}
+
+		specialDeal1EDeal1Label.text = "$ " + Calculations (extra);
+		specialDeal2EDeal1Label.text = "$ " + Calculations (extra);
+		specialDeal1CDeal2Label.text = "$ " + Calculations (crazy);
+		specialDeal2CDeal2Label.text = "$ " + Calculations (crazy);
+		specialDeal3CDeal2Label.text = "$ " + Calculations (crazy);
+		specialDeal7CDeal2Label.text = "$ " + Calculations (crazy);
+		specialDeal10CDeal1Label.text = "$ " + Calculations (crazy);
+		specialDeal5SDeal2Label.text = "$ " + Calculations (superCrazy);
+		specialDeal8SDeal2Label.text = "$ " + Calculations (superCrazy);
+	}
+
+	/// <summary>
+	/// Opens the daily gift popup. The reward animation is rewound, as missionsClick does for the
+	/// mission reward, so it plays from its first frame when the gift is opened.
+	/// </summary>
+	public void DailyGiftStartClick()
+	{
+		DailyGiftPopUp.SetActive (true);
+		dailyGiftPlayReward.ResetToBeginning ();
+	}
+}

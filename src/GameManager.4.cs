@@ -1326,10 +1326,10 @@ public partial class GameManager : MonoBehaviour
 						if (r == 2)
 						{
 							AllGameCharactersBubbles[7].SetActive(true);
-							// c is 0 to 8. Values 4 to 8 show Cleaner2CommentsThinking[c - 4] and
-							// 0 to 3 show Cleaner2CommentsNormal[c]. This tier reads thinking
-							// entry 4 when c = 8, so that array needs at least five entries.
-							int c = Random.Range (0, 9);
+							// c is 0 to 7. Values 4 to 7 show Cleaner2CommentsThinking[c - 4] and
+							// 0 to 3 show Cleaner2CommentsNormal[c]; the thinking array holds four
+							// entries, so c never reaches 8.
+							int c = Random.Range (0, 8);
 							if (c == 8) {
 								thinkingBubbleObjects[7].SetActive(true);
 								normalBubbleObject[7].SetActive(false);
@@ -1768,11 +1768,11 @@ public partial class GameManager : MonoBehaviour
 						if (r == 2)
 						{
 							AllGameCharactersBubbles[11].SetActive(true);
-							// i is 0 to 9. Values 4 to 9 show Cleaner3CommentsThinking[i - 4], six
+							// i is 0 to 8. Values 4 to 8 show Cleaner3CommentsThinking[i - 4], five
 							// entries. Values 0 to 3 show Cleaner3CommentsNormal[i], four entries.
-							// Thinking comes up six times in ten. Example: i = 9 shows thinking
-							// entry 5.
-							int i = Random.Range (0, 10);
+							// Thinking comes up five times in nine; the array has no entry 5, so i
+							// never reaches 9.
+							int i = Random.Range (0, 9);
 							if (i == 9) {
 								thinkingBubbleObjects[11].SetActive(true);
 								normalBubbleObject[11].SetActive(false);
@@ -1951,10 +1951,10 @@ public partial class GameManager : MonoBehaviour
 						if (r == 2)
 						{
 							AllGameCharactersBubbles[11].SetActive(true);
-							// i is 0 to 9. Values 4 to 9 show Cleaner3CommentsThinking[i - 4] and
-							// 0 to 3 show Cleaner3CommentsNormal[i]. Example: i = 3 shows normal
-							// entry 3.
-							int i = Random.Range (0, 10);
+							// i is 0 to 8. Values 4 to 8 show Cleaner3CommentsThinking[i - 4] (five
+							// entries) and 0 to 3 show Cleaner3CommentsNormal[i]. Example: i = 3
+							// shows normal entry 3.
+							int i = Random.Range (0, 9);
 							if (i == 9) {
 								thinkingBubbleObjects[11].SetActive(true);
 								normalBubbleObject[11].SetActive(false);

@@ -2013,6 +2013,12 @@ public partial class GameManager : MonoBehaviour {
 			PlayerPrefs.SetInt("Eventfirsttime",1);
 		}
 		commonCheckEvent();
+		IronSourceEvents.onOfferwallAvailableEvent += OfferwallAvailableEvent;
+		IronSourceEvents.onOfferwallOpenedEvent += OfferwallOpenedEvent;
+		IronSourceEvents.onOfferwallShowFailedEvent += OfferwallShowFailedEvent;
+		IronSourceEvents.onOfferwallAdCreditedEvent += OfferwallAdCreditedEvent;
+		IronSourceEvents.onGetOfferwallCreditsFailedEvent += GetOfferwallCreditsFailedEvent;
+		IronSourceEvents.onOfferwallClosedEvent += OfferwallClosedEvent;
 		IronSource.Agent.init ("YOUR_IRONSOURCE_APP_KEY", new string[] { IronSourceAdUnits.REWARDED_VIDEO, IronSourceAdUnits.INTERSTITIAL,IronSourceAdUnits.OFFERWALL,IronSourceAdUnits.BANNER});
 		IronSource.Agent.validateIntegration ();
 

@@ -48,6 +48,17 @@ public static class IronSourceEvents
 	public static event Action<IronSourceError> onGetOfferwallCreditsFailedEvent;
 	public static event Action onOfferwallClosedEvent;
 
+	/// <summary>Forgets every listener, as loading a new scene does.</summary>
+	internal static void Clear ()
+	{
+		onOfferwallAvailableEvent = null;
+		onOfferwallOpenedEvent = null;
+		onOfferwallShowFailedEvent = null;
+		onOfferwallAdCreditedEvent = null;
+		onGetOfferwallCreditsFailedEvent = null;
+		onOfferwallClosedEvent = null;
+	}
+
 	internal static void onOfferwallShowFailed (IronSourceError error) => onOfferwallShowFailedEvent?.Invoke (error);
 
 	/// <summary>Raises a credit as the network would; here only tests call it.</summary>

@@ -50,7 +50,11 @@ public static class SceneLoader
 		var manager = new GameObject ("GameManager").AddComponent<GameManager> ();
 		Fill (manager);
 		new GameObject ("WeedPacket").AddComponent<BoxCollider> ();
-		new GameObject ("Grid").AddComponent<UICenterOnChild> ();
+		// The floors (BGS) sit in the centring grid; the first floor is on screen at launch.
+		var grid = new GameObject ("Grid").AddComponent<UICenterOnChild> ();
+		foreach (var floor in manager.BGS)
+			floor.transform.parent = grid.transform;
+		manager.BGS [0].SetActive (true);
 		var behaviours = typeof (GameManager).Assembly.GetTypes ()
 			.Where (t => t.IsSubclassOf (typeof (MonoBehaviour)) && !t.IsAbstract && t != typeof (GameManager))
 			.Append (typeof (AdViewTest));

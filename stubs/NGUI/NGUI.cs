@@ -38,6 +38,19 @@ public class UICenterOnChild : MonoBehaviour
 {
 	public delegate void OnCenterCallback (GameObject centeredObject);
 	public OnCenterCallback onCenter;
+
+	void Start () => Recenter ();
+	void OnEnable () => Recenter ();
+
+	/// <summary>Centres on the nearest active child; with no scrolling here, the first one.</summary>
+	void Recenter ()
+	{
+		foreach (var child in Engine.Objects)
+			if (child.transform.parent == transform && child.activeSelf) {
+				onCenter?.Invoke (child);
+				return;
+			}
+	}
 }
 
 /// <summary>Plays a sprite animation; here it only records that it plays.</summary>

@@ -135,7 +135,18 @@ namespace UnityEngine
 
 	public class Behaviour : Component
 	{
-		public bool enabled = true;
+		bool isEnabled = true;
+
+		/// <summary>Enabling a started behaviour again sends it OnEnable, as Unity does.</summary>
+		public bool enabled {
+			get => isEnabled;
+			set {
+				bool wasEnabled = isEnabled;
+				isEnabled = value;
+				if (value && !wasEnabled && this is MonoBehaviour b && b.awoken && gameObject.activeInHierarchy)
+					Engine.Call (b, "OnEnable");
+			}
+		}
 	}
 
 	public class Collider : Component

@@ -31,6 +31,15 @@ public abstract class Play
 	protected static string Label (string name) => Find (name).GetComponent<UILabel> ().text;
 	protected static bool Shown (string name) => Find (name).activeSelf;
 
+	/// <summary>Arms a timer behaviour as its callers do: the seconds to run, then activatetimer.</summary>
+	protected static void Arm (string timer, int seconds)
+	{
+		var type = typeof (GameManager).Assembly.GetType (timer);
+		var instance = type.GetField ("instance").GetValue (null);
+		type.GetField ("counterValue").SetValue (instance, seconds);
+		type.GetField ("activatetimer").SetValue (instance, true);
+	}
+
 	/// <summary>Moves a saved "sysString..." stamp back, as if the game had been away that long.</summary>
 	protected static void AwayFor (string stampKey, int seconds)
 	{

@@ -7,8 +7,7 @@ public class TimerTests : Play
 	public void BoostTimerCountsDownCatchesUpAfterPauseAndClearsItsKeysOnExpiry ()
 	{
 		PlayerPrefs.SetInt ("magicdoublebalanceAd", 1);
-		CountDownTimer10.instance.counterValue = 5;
-		CountDownTimer10.instance.activatetimer = true;
+		Arm ("CountDownTimer10", 5);
 		Wait (3.1);
 		Assert.Equal (2, PlayerPrefs.GetInt ("magicdoublebalance"));
 		Do ("pause");
@@ -17,5 +16,74 @@ public class TimerTests : Play
 		Wait (1);
 		Assert.Equal (0, PlayerPrefs.GetInt ("magicdoublebalance"));
 		Assert.Equal (0, PlayerPrefs.GetInt ("magicdoublebalanceAd"));
+	}
+
+	[Theory]
+	[InlineData ("CountDownTimer1", "watchadtimerbuffer", "magicballshowadbuffer", 1, 0)]
+	[InlineData ("CountDownTimer3", "watchadtimer", "magicballshow", 1, 0)]
+	[InlineData ("CountDownTimer4", "customizewatchadtimer", "customizeShowAdBtn", 0, 1)]
+	[InlineData ("CountDownTimer5", "autoactivateclicker", "magicautoclickActive", 1, 0)]
+	[InlineData ("CountDownTimer6", "magicterrotriesmoney", "magicmoneyterrotries", 1, 0)]
+	[InlineData ("CountDownTimer7", "magicperclickmoney", "magicmoneyperclick", 1, 0)]
+	public void TimerSavesItsCountAndOnExpiryResetsTheFlagItsCallersSet (string timer, string counterKey, string flag, int armed, int expired)
+	{
+		PlayerPrefs.SetInt (flag, armed);
+		Arm (timer, 3);
+		Wait (2.1);
+		Assert.Equal (1, PlayerPrefs.GetInt (counterKey));
+		Assert.Equal (armed, PlayerPrefs.GetInt (flag));
+		Wait (2);
+		Assert.Equal (expired, PlayerPrefs.GetInt (flag));
+		Assert.Equal (0, PlayerPrefs.GetInt (counterKey));
+	}
+
+	[Theory]
+	[InlineData ("CountDownTimer8", "magicmoneyterrotriestwohours", "persecond")]
+	[InlineData ("CountDownTimer9", "magicmoneyperclicktwohours", "perclick")]
+	public void TwoHourBoostTakesItsTwentyFiveBackOnceOnExpiry (string timer, string flag, string rate)
+	{
+		PlayerPrefs.SetInt (flag, 1);
+		PlayerPrefs.SetInt (rate, 30);
+		Arm (timer, 1);
+		Wait (2.1);
+		Assert.Equal (5, PlayerPrefs.GetInt (rate));
+		Assert.Equal (0, PlayerPrefs.GetInt (flag));
+		Arm (timer, 1);
+		Wait (2.1);
+		Assert.Equal (5, PlayerPrefs.GetInt (rate));
+	}
+
+	[Fact]
+	public void FarmEarnsItsHourlyRateUpToCapacityAndCatchesUpAfterPause ()
+	{
+		PlayerPrefs.SetString ("totalhrs", "3600");
+		PlayerPrefs.SetString ("totalcapacity", "100");
+		PlayerPrefs.SetString ("earnedvalue", "0");
+		CountDownTimer.instance.counterValue = 0;
+		Wait (3);
+		Assert.Equal ("3", PlayerPrefs.GetString ("earnedvalue"));
+		Do ("pause");
+		AwayFor ("sysString", 50);
+		Do ("resume");
+		Assert.Equal ("53", PlayerPrefs.GetString ("earnedvalue"));
+		Do ("pause");
+		AwayFor ("sysString", 500);
+		Do ("resume");
+		Assert.Equal ("100", PlayerPrefs.GetString ("earnedvalue"));
+	}
+
+	[Fact]
+	public void MiniGameTimerCountsAcrossPauseAndClearsItsKeysOnExpiry ()
+	{
+		PlayerPrefs.SetInt ("miniGame22TimeOnce", 1);
+		Arm ("MiniGameTimer22", 20);
+		Wait (2.1);
+		Assert.Equal (18, PlayerPrefs.GetInt ("miniGame22Time"));
+		Do ("pause");
+		AwayFor ("sysStringminiGame22Time", 30);
+		Do ("resume");
+		Wait (0.5);
+		Assert.Equal (0, PlayerPrefs.GetInt ("miniGame22Time"));
+		Assert.Equal (0, PlayerPrefs.GetInt ("miniGame22TimeOnce"));
 	}
 }

@@ -1,0 +1,32 @@
+using Xunit;
+
+public class FormatTests : Play
+{
+	[Theory]
+	[InlineData ("999", "999")]
+	[InlineData ("1000", "1K")]
+	[InlineData ("999999", "999K")]
+	[InlineData ("1000000", "1M")]
+	[InlineData ("1500000000", "1B")]
+	[InlineData ("999999999999999", "999T")]
+	[InlineData ("1000000000000000", "1aa")]
+	[InlineData ("200000000000000000", "200aa")]
+	[InlineData ("1000000000000000000", "1ab")]
+	public void CalculationsAbbreviatesByThousands (string value, string shown)
+	{
+		Assert.Equal (shown, game.Calculations (value));
+	}
+
+	[Fact]
+	public void CalculationsGoesOnFromAzToBa ()
+	{
+		Assert.Equal ("1az", game.Calculations ("1" + new string ('0', 90)));
+		Assert.Equal ("1ba", game.Calculations ("1" + new string ('0', 93)));
+	}
+
+	[Fact]
+	public void CalculationBelowShowsTheWholeNumber ()
+	{
+		Assert.Equal ("56000", game.CalculationBelow ("056000"));
+	}
+}

@@ -1,0 +1,34 @@
+using UnityEngine;
+using Xunit;
+
+public class StartTests : Play
+{
+	[Fact]
+	public void NewGameSeedsTheSaveAndATapPaysThePerTapIncome ()
+	{
+		Assert.Equal ("10000", PlayerPrefs.GetString ("gamescore"));
+		Assert.True (Shown ("newTutorial1"));
+		var raid = int.Parse (PlayerPrefs.GetString ("FBIscore"));
+		Tap ();
+		Assert.Equal ("10001", PlayerPrefs.GetString ("gamescore"));
+		Assert.Equal ("$ 10001", Label ("gameScoreLabel"));
+		Assert.Equal ((raid + 1).ToString (), PlayerPrefs.GetString ("FBIscore"));
+	}
+
+	[Fact]
+	public void TapOnAnythingButThePackOrUnderAnOpenPanelPaysNothing ()
+	{
+		Tap ("gameScoreLabel");
+		Click ("TeritoryClick");
+		Tap ();
+		Assert.Equal ("10000", PlayerPrefs.GetString ("gamescore"));
+	}
+
+	[Fact]
+	public void HostSaysWhatItCannotDo ()
+	{
+		Assert.Equal ("unknown command: fly", Program.Run (game, "fly", null));
+		Assert.Equal ("no method NoSuchButton", Program.Run (game, "click", "NoSuchButton"));
+		Assert.Equal ("wait needs a number of seconds", Program.Run (game, "wait", "soon"));
+	}
+}

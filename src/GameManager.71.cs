@@ -135,20 +135,16 @@ public partial class GameManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Refills all 29 reputation rows from the reputation prefs that resetGame has just written,
-	/// as the buy handlers show them: "LEVEL n", the price, the benefit with the bongBarValue0
-	/// bonus (1 to 4 adds 5, 10, 15 or 20 %), and the lock or the info by "reputationlock" + i.
+	/// Refills all 29 reputation rows from the reputation prefs (after resetGame, and when the
+	/// panel opens), as the buy handlers show them: "LEVEL n", the price ("-" once completed), the
+	/// benefit with its bongBarValue0 bonus, and the lock or the info by "reputationlock" + i.
 	/// commonReputation then sets the grouped rows.
 	/// </summary>
 	void reputationPlayerperfs(){
 		for (int i = 0; i < 29; i++) {
 			reputationLevel [i].text = "LEVEL " + PlayerPrefs.GetString ("reputationLevel" + i);
 			reputationPrice [i].text = Calculations (PlayerPrefs.GetString ("reputationPrice" + i));
-			if (PlayerPrefs.GetInt ("bongBarValue0") >= 1 && PlayerPrefs.GetInt ("bongBarValue0") <= 4) {
-				reputationBenifit [i].text = PlayerPrefs.GetString ("reputationBenifit" + i) + " + " + (PlayerPrefs.GetInt ("bongBarValue0") * 5) + " % ";
-			} else {
-				reputationBenifit [i].text = PlayerPrefs.GetString ("reputationBenifit" + i);
-			}
+			reputationBenifitLabel (i);
 			bool unlocked = PlayerPrefs.GetInt ("reputationlock" + i) == 1;
 			reputationLock [i].gameObject.SetActive (!unlocked);
 			reputationInfo [i].SetActive (unlocked);

@@ -10,8 +10,8 @@ public partial class GameManager : MonoBehaviour
 
 	/// <summary>
 	/// Opens the reputation (staff) panel under the same no-other-popup guard as TeritoryClick,
-	/// fills all 29 reputation rows from PlayerPrefs the way the reputation buy handlers show them,
-	/// and marks reputation as the tab MenuClick reopens.
+	/// fills all 29 reputation rows from PlayerPrefs (reputationPlayerperfs), and marks reputation
+	/// as the tab MenuClick reopens.
 	/// </summary>
 	public void ReputationClick()
 	{
@@ -25,26 +25,7 @@ public partial class GameManager : MonoBehaviour
 			territoryBool = false;
 			reputationBool = true;
 			operationBool = false;
-			for (int i = 0; i < 29; i++)
-			{
-				reputationLevel[i].text = "LEVEL " + PlayerPrefs.GetString("reputationLevel" + i);
-				// A finished tier stores "-" as its price, which the buy handlers show as it is.
-				if (PlayerPrefs.GetString("reputationPrice" + i) == "-")
-				{
-					reputationPrice[i].text = PlayerPrefs.GetString("reputationPrice" + i);
-				}
-				else
-				{
-					reputationPrice[i].text = Calculations(PlayerPrefs.GetString("reputationPrice" + i));
-				}
-				reputationBenifitLabel(i);
-				// An unlocked tier hides its lock and shows its info and benefit, as the handler
-				// that unlocks it does.
-				reputationLock[i].gameObject.SetActive(PlayerPrefs.GetInt("reputationlock" + i) != 1);
-				reputationInfo[i].SetActive(PlayerPrefs.GetInt("reputationlock" + i) == 1);
-				reputationBenifit[i].gameObject.SetActive(PlayerPrefs.GetInt("reputationlock" + i) == 1);
-			}
-			commonReputation();
+			reputationPlayerperfs();
 
 			PlayerPrefs.SetInt("menuclickCount", PlayerPrefs.GetInt("menuclickCount") + 1);
 		}

@@ -24,7 +24,7 @@ public partial class GameManager : MonoBehaviour
 		if (gemsYesNoBool [0]) {
 			// Gems are deducted before the reward is applied, and the label is then rebuilt from
 			// the stored string so it shows what was saved. The cost per entry is 72, 210, 1200,
-			// 3750, 36, 57, 51 and 57 for entries 0 to 7. Entry 8 deducts no gems in this method.
+			// 3750, 36, 57, 51, 57 and 72 for entries 0 to 8.
 			PlayerPrefs.SetString ("gemsscore", (BigInteger.Parse(PlayerPrefs.GetString ("gemsscore")) - BigInteger.Parse("72")).ToString ());
 			gemsScoreLabel.text = Calculations (PlayerPrefs.GetString ("gemsscore"));
 
@@ -513,6 +513,8 @@ public partial class GameManager : MonoBehaviour
 		}
 
 		if (gemsYesNoBool [8]) {
+			PlayerPrefs.SetString ("gemsscore", (BigInteger.Parse (PlayerPrefs.GetString ("gemsscore")) - BigInteger.Parse ("72")).ToString ());
+			gemsScoreLabel.text = Calculations (PlayerPrefs.GetString ("gemsscore"));
 			// Each restartGameActive element checked here pairs a bongs amount with a
 			// finalprestigebongvalue key: [0] 60/35, [1] 50/30, [4] 20/15, [10] 30/21, [16] 45/27,
 			// [19] 15/12, [22] 55/33, [25] 25/18, [31] 40/24, [34] 10/9. Each restartNClick key

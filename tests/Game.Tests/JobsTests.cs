@@ -62,14 +62,14 @@ public class JobsTests : Play
 	public void FinishedTutorialKeepsTheSaveAcrossASecondLoad ()
 	{
 		Tap ();
-		SceneLoader.Load ();
+		Relaunch ();
 		Assert.Equal ("10000", PlayerPrefs.GetString ("gamescore"));
 		Tap ();
 		for (int step = 1; step <= 17; step++)
 			Click ("newTutorialClick");
 		Assert.Equal (1, PlayerPrefs.GetInt ("tut8done"));
 		Assert.Equal (1, PlayerPrefs.GetInt ("didtutorialfinish"));
-		var game = SceneLoader.Load ();
+		Relaunch ();
 		Assert.Equal ("10001", PlayerPrefs.GetString ("gamescore"));
 		Assert.False (Shown ("newTutorial1"));
 	}

@@ -178,12 +178,6 @@ public class MissionTests : Play
 		PlayerPrefs.SetInt ("showchristmasdeal", 0);
 	}
 
-	static void Relaunch ()
-	{
-		SceneLoader.Load ();
-		Assert.Empty (Engine.Exceptions);
-	}
-
 	[Fact]
 	public void SecondLaunchAfterTheTutorialOpensTheDailyGiftAndTheFirstSpecialDeal ()
 	{

@@ -9,12 +9,19 @@ using Xunit;
 /// <summary>Loads the game through the host's scene loader on a fresh save and plays it through the host's commands.</summary>
 public abstract class Play
 {
-	protected readonly GameManager game;
+	protected GameManager game;
 
 	protected Play ()
 	{
 		PlayerPrefs.UsePath (null);
 		game = SceneLoader.Load ();
+	}
+
+	/// <summary>Quits and starts the game again on the same save, as a second launch does.</summary>
+	protected void Relaunch ()
+	{
+		game = SceneLoader.Load ();
+		Assert.Empty (Engine.Exceptions);
 	}
 
 	protected void Do (string command, string argument = null)

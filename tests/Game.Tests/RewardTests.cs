@@ -264,14 +264,13 @@ public class RewardTests : Play
 			Click ("newTutorialClick");
 		PlayerPrefs.SetString ("FBIscore", PlayerPrefs.GetString ("fbiride1"));
 		Wait (0.5);
-		var relaunched = SceneLoader.Load ();
+		Relaunch ();
 		Assert.True (Shown ("fbiScene1"));
 		Assert.True (Shown ("FBIwaitPopUp"));
-		Assert.Null (Program.Run (relaunched, "click", "FBIwaitPopUpClick"));
-		Assert.Null (Program.Run (relaunched, "click", "fbicard2click"));
-		Assert.Empty (Engine.Exceptions);
+		Click ("FBIwaitPopUpClick");
+		Click ("fbicard2click");
 		var card = Sprite ("fbicards[5]");
-		SceneLoader.Load ();
+		Relaunch ();
 		Assert.True (Shown ("fbi"));
 		Assert.True (Shown ("fbiScene2"));
 		Assert.False (Shown ("fbiScene1"));

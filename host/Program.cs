@@ -13,7 +13,7 @@ public static class Program
 	{
 		UnityEngine.Debug.sink = line => Console.Error.WriteLine (line);
 		var game = SceneLoader.Load ();
-		Console.WriteLine ("Game loaded. Commands: tap [NAME], click METHOD, click Class.METHOD, wait SECONDS, back, pause, resume, quit");
+		Console.WriteLine ("Game loaded. Commands: tap [NAME], click METHOD, click Class.METHOD, type FIELD TEXT, close NAME, wait SECONDS, back, pause, resume, quit");
 		var before = Snapshot ();
 		string line;
 		while (!Application.quitRequested && (line = Console.ReadLine ()) != null) {
@@ -63,6 +63,21 @@ public static class Program
 				return "wait needs a number of seconds";
 			for (int frames = (int)Math.Ceiling (seconds / Engine.FrameSeconds); frames > 0; frames--)
 				Engine.Step ();
+			return null;
+		case "type":
+			var words = (argument ?? "").Split (' ', 2);
+			var field = Engine.Objects.FirstOrDefault (o => o.name == words [0])?.GetComponents<UIInput> ().FirstOrDefault ();
+			if (field == null)
+				return "no input field named " + words [0];
+			field.value = words.Length > 1 ? words [1] : "";
+			Engine.Step ();
+			return null;
+		case "close":
+			var popup = Engine.Objects.FirstOrDefault (o => o.name == argument);
+			if (popup == null)
+				return "no object named " + argument;
+			popup.SetActive (false);
+			Engine.Step ();
 			return null;
 		case "back":
 			Input.Press (KeyCode.Escape);

@@ -7,8 +7,16 @@ public class TerritoryTests : Play
 	static string Saved (string key) => PlayerPrefs.GetString (key);
 
 	// newGamePopup and operationGiftPopup have no close handler in src: their close buttons are
-	// wired in the scene, so a test switches the object off as that button does.
-	static void CloseInScene (string popup) => Find (popup).SetActive (false);
+	// wired in the scene, which the host's close command presses.
+	void CloseInScene (string popup) => Do ("close", popup);
+
+	void NameTheItem (string name)
+	{
+		Click ("StrawberryClick");
+		Click ("newGameNextClick");
+		Do ("type", "newGamePopupTitleLabelUIn[0] " + name);
+		Click ("newGameCreateClick");
+	}
 
 	[Fact]
 	public void BuyingMenuItemsChargesRaisesIncomeAndAsksForAName ()
@@ -148,6 +156,29 @@ public class TerritoryTests : Play
 		Assert.True (Shown ("newGameNextDeactive[4]"));
 	}
 
+	[Fact]
+	public void NamingTheNewItemSavesItsIconAndNameForTheTerritoryPanel ()
+	{
+		Click ("MoscowRussiaClick");
+		Click ("StrawberryClick");
+		Click ("newGameNextClick");
+		Assert.True (Shown ("uiinputNameObject"));
+		Assert.False (Shown ("menuItemLabelObject"));
+		Click ("newGameCreateClick");
+		Assert.True (Shown ("newGameNoLabelPopUp"));
+		Assert.True (Shown ("newGamePopup"));
+		Do ("type", "newGamePopupTitleLabelUIn[0] Corner Cafe");
+		Click ("newGameCreateClick");
+		Assert.False (Shown ("newGamePopup"));
+		Assert.Equal ("Corner Cafe", Saved ("newgameiconlabelnames0"));
+		Assert.Equal ("icon_smoothies_strawberries", Saved ("newgameiconnames0"));
+		Click ("NewGameIcon0Click");
+		NameTheItem ("Night Owl");
+		Assert.True (Shown ("newGameUpdateIconPopUp"));
+		Click ("TeritoryClick");
+		Assert.Equal ("Night Owl", Label ("newGamePopupTerritoriesLabel[0]"));
+	}
+
 	[Theory]
 	[InlineData (0)]
 	[InlineData (1)]
@@ -156,8 +187,8 @@ public class TerritoryTests : Play
 		Click ("TeritoryClick");
 		Click ("MoscowRussiaClick");
 		PlayerPrefs.SetInt ("didtutorialfinish", tutorialDone);
-		// Nothing in src opens createNewGamePopUp (the naming step's end is missing).
-		Find ("createNewGamePopUp").SetActive (true);
+		NameTheItem ("Corner Cafe");
+		Assert.True (Shown ("createNewGamePopUp"));
 		Click ("createNewGamePopUpClose");
 		Assert.False (Shown ("createNewGamePopUp"));
 		Assert.Equal (tutorialDone == 1, Shown ("Territory"));

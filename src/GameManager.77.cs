@@ -47,4 +47,13 @@ public partial class GameManager : MonoBehaviour
 			newGameUpdateIconPopUp.SetActive(true);
 		}
 	}
+
+	/// <summary>
+	/// The quit popup's yes button, which the back key's popup offers: the app closes. Its no
+	/// button only closes the popup.
+	/// </summary>
+	public void QuitApplicationYesClick()
+	{
+		Application.Quit();
+	}
 }

@@ -160,5 +160,11 @@ public class StoreTests : Play, IDisposable
 		Click ("GemsClick");
 		Assert.False (Shown ("store"));
 		Assert.False (Application.quitRequested);
+		Do ("close", "QuitApplication");
+		Click ("GemsClick");
+		Assert.True (Shown ("store"));
+		Do ("back");
+		Click ("QuitApplicationYesClick");
+		Assert.True (Application.quitRequested);
 	}
 }

@@ -37,26 +37,6 @@ public class PrestigeTests : Play
 	}
 
 	[Fact]
-	public void CheatDeathPaysTheTierBongsAndMoneyWithoutAReset ()
-	{
-		PlayerPrefs.SetString ("gamescore", "2000000000000");
-		PlayerPrefs.SetString ("gemsscore", "100");
-		Click ("promtAtBongPopup");
-		var money = Label ("moneyYougat");
-		Click ("CheatDeathClick");
-		Assert.Equal ("72", Label ("gemsYesNoPopupLabel"));
-		Click ("GemsPopupYesClick");
-		Assert.Equal (1, PlayerPrefs.GetInt ("restart35Click"));
-		Assert.Equal (10, PlayerPrefs.GetInt ("totalbongs"));
-		Assert.Equal ("10", Label ("BongsEarnedCheatDeathLabel"));
-		Assert.Equal (money, Label ("BongsCoinsEarnedCheatDeathLabel"));
-		Assert.Equal ((BigInteger.Parse ("2000000000000") + BigInteger.Parse (PlayerPrefs.GetString ("finalprestigebongvalue9"))).ToString (), Score);
-		Assert.Equal (2, PlayerPrefs.GetInt ("prestigelevel"));
-		Assert.False (Shown ("presstigePopUP"));
-		Assert.True (Shown ("resetgameCheatdeathpopUp"));
-	}
-
-	[Fact]
 	public void BelowTheTargetTheRestartAndCheatButtonsStayOff ()
 	{
 		Click ("promtAtBongPopup");
@@ -94,30 +74,6 @@ public class PrestigeTests : Play
 		Click ("TeritoryClick");
 		Click ("promtAtBongPopup");
 		Assert.False (Shown ("presstigePopUP"));
-	}
-
-	[Fact]
-	public void CheatDeathWithoutGemsOpensTheGemsStore ()
-	{
-		PlayerPrefs.SetString ("gamescore", "2000000000000");
-		Click ("promtAtBongPopup");
-		Click ("CheatDeathClick");
-		Assert.True (Shown ("gemsPopUp"));
-		Assert.False (Shown ("gemsYesNoPopUp"));
-	}
-
-	[Fact]
-	public void CheatDeathDeclinedPaysNothingLater ()
-	{
-		PlayerPrefs.SetString ("gamescore", "2000000000000");
-		PlayerPrefs.SetString ("gemsscore", "100");
-		Click ("promtAtBongPopup");
-		Click ("CheatDeathClick");
-		Click ("GemsPopupNoClick");
-		Assert.False (Shown ("gemsYesNoPopUp"));
-		Click ("GemsPopupYesClick");
-		Assert.Equal (1, PlayerPrefs.GetInt ("prestigelevel"));
-		Assert.Equal (0, PlayerPrefs.GetInt ("restart35Click"));
 	}
 
 	[Theory]

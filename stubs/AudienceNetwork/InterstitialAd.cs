@@ -9,11 +9,10 @@ namespace AudienceNetwork
 
 	public class InterstitialAd
 	{
-		public readonly string placementId;
 		public FBInterstitialAdBridgeCallback InterstitialAdDidLoad, InterstitialAdWillLogImpression, InterstitialAdDidClick;
 		public FBInterstitialAdBridgeErrorCallback InterstitialAdDidFailWithError;
 
-		public InterstitialAd (string placementId) { this.placementId = placementId; }
+		public InterstitialAd (string placementId) { }
 		public void Register (GameObject gameObject) { }
 		public void LoadAd () => InterstitialAdDidFailWithError?.Invoke ("no network: no ad loaded");
 		public bool Show () => false;

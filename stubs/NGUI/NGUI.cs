@@ -53,12 +53,11 @@ public class UICenterOnChild : MonoBehaviour
 	}
 }
 
-/// <summary>Plays a sprite animation; here it only records that it plays.</summary>
+/// <summary>Plays a sprite animation; nothing is drawn here, so there is nothing to play.</summary>
 public class UI2DSpriteAnimation : MonoBehaviour
 {
-	public bool isPlaying { get; private set; }
-	public void Play () => isPlaying = true;
-	public void ResetToBeginning () => isPlaying = false;
+	public void Play () { }
+	public void ResetToBeginning () { }
 }
 
 public class UITweener : MonoBehaviour

@@ -8,10 +8,7 @@ using UnityEngine;
 
 namespace Prime31
 {
-	public class IAPProduct
-	{
-		public string productId;
-	}
+	public class IAPProduct { }
 
 	public static class IAP
 	{

@@ -12,7 +12,6 @@ namespace UnityEngine
 	public struct Touch
 	{
 		public TouchPhase phase;
-		public Vector2 position;
 	}
 
 	public static class Input
@@ -41,7 +40,7 @@ namespace UnityEngine
 		}
 
 		public static int touchCount => touching ? 1 : 0;
-		public static Touch GetTouch (int index) => new Touch { phase = TouchPhase.Began, position = new Vector2 (Screen.width / 2f, Screen.height / 2f) };
+		public static Touch GetTouch (int index) => new Touch { phase = TouchPhase.Began };
 		public static Vector3 mousePosition => new Vector3 (Screen.width / 2f, Screen.height / 2f, 0);
 		public static bool GetMouseButtonDown (int button) => touching && button == 0;
 		public static bool GetKeyDown (KeyCode code) => key == code && code != KeyCode.None;
@@ -100,10 +99,10 @@ namespace UnityEngine
 		public static int systemMemorySize => (int)(GC.GetGCMemoryInfo ().TotalAvailableMemoryBytes / (1024 * 1024));
 	}
 
+	/// <summary>There is no renderer here, so a quality level changes nothing.</summary>
 	public static class QualitySettings
 	{
-		public static int level { get; private set; }
-		public static void SetQualityLevel (int index) => level = index;
+		public static void SetQualityLevel (int index) { }
 	}
 
 	public static class Application

@@ -47,8 +47,6 @@ namespace UnityEngine
 							return c;
 			return null;
 		}
-
-		public override string ToString () => name;
 	}
 
 	public class GameObject : Object
@@ -63,10 +61,7 @@ namespace UnityEngine
 			Engine.objects.Add (this);
 		}
 
-		public GameObject () : this ("New Game Object") { }
-
 		public Transform transform => (Transform)components [0];
-		public GameObject gameObject => this;
 		public bool activeSelf => active;
 		public bool activeInHierarchy => active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
@@ -129,7 +124,6 @@ namespace UnityEngine
 	{
 		public Vector3 position, localPosition, localEulerAngles;
 		public Vector3 localScale = new Vector3 (1, 1, 1);
-		public Quaternion rotation = Quaternion.identity;
 		public Transform parent;
 	}
 
@@ -191,12 +185,9 @@ namespace UnityEngine
 		public void StopCoroutine (string methodName) => Engine.Stop (this, methodName, null);
 		public void StopCoroutine (IEnumerator routine) => Engine.Stop (this, null, routine);
 		public void StopCoroutine (Coroutine routine) => Engine.Stop (this, null, routine?.routine);
-		public void StopAllCoroutines () => Engine.Stop (this, null, null);
 
 		public void Invoke (string methodName, float time) => Engine.Schedule (this, methodName, time, -1);
 		public void InvokeRepeating (string methodName, float time, float repeatRate) => Engine.Schedule (this, methodName, time, repeatRate);
-		public void CancelInvoke () => Engine.invokes.RemoveAll (i => i.owner == this);
 		public void CancelInvoke (string methodName) => Engine.invokes.RemoveAll (i => i.owner == this && i.method == methodName);
-		public bool IsInvoking (string methodName) => Engine.invokes.Exists (i => i.owner == this && i.method == methodName);
 	}
 }

@@ -25,11 +25,9 @@ namespace UnityEngine
 		}
 
 		readonly Task<string> request;
-		public readonly string url;
 
 		public WWW (string url)
 		{
-			this.url = url;
 			var uri = new UriBuilder (url);
 			if (hosts.TryGetValue (uri.Host, out var address)) {
 				var target = new Uri ("http://" + address);
@@ -41,6 +39,5 @@ namespace UnityEngine
 
 		public bool isDone => request.IsCompleted;
 		public string text => request.IsCompletedSuccessfully ? request.Result : "";
-		public string error => request.IsFaulted ? request.Exception.GetBaseException ().Message : null;
 	}
 }

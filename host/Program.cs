@@ -12,9 +12,12 @@ public static class Program
 	public static int Main ()
 	{
 		UnityEngine.Debug.sink = line => Console.Error.WriteLine (line);
-		var game = SceneLoader.Load ();
-		Console.WriteLine ("Game loaded. Commands: tap [NAME], click METHOD, click Class.METHOD, type FIELD TEXT, close NAME, wait SECONDS, back, pause, resume, quit");
-		var before = Snapshot ();
+		Dictionary<GameObject, (bool active, string text)> before = null;
+		var game = SceneLoader.Load (() => before = Snapshot ());
+		Console.WriteLine ("Game loaded. Commands: tap [NAME], click METHOD, click Class.METHOD, type FIELD TEXT, close NAME, swipe up|down, wait SECONDS, back, pause, resume, quit");
+		foreach (var change in Changes (before, Snapshot ()))
+			Console.WriteLine (change);
+		before = Snapshot ();
 		string line;
 		while (!Application.quitRequested && (line = Console.ReadLine ()) != null) {
 			var words = line.Trim ().Split (' ', 2, StringSplitOptions.RemoveEmptyEntries);
@@ -28,6 +31,8 @@ public static class Program
 				Console.WriteLine (change);
 			before = after;
 		}
+		// Leaving the app: the focus and pause messages, as the engine sends them when it closes.
+		Run (game, "pause", null);
 		PlayerPrefs.Save ();
 		return 0;
 	}
@@ -77,6 +82,17 @@ public static class Program
 			if (popup == null)
 				return "no object named " + argument;
 			popup.SetActive (false);
+			Engine.Step ();
+			return null;
+		case "swipe":
+			if (argument != "up" && argument != "down")
+				return "swipe needs up or down";
+			var grid = Engine.Objects.First (o => o.name == "Grid").GetComponent<UICenterOnChild> ();
+			var floors = Engine.Objects.Where (o => o.transform.parent == grid.transform && o.activeSelf).ToList ();
+			var next = floors.IndexOf (grid.centeredObject) + (argument == "up" ? 1 : -1);
+			if (next < 0 || next >= floors.Count)
+				return "no floor " + argument;
+			grid.CenterOn (floors [next].transform);
 			Engine.Step ();
 			return null;
 		case "back":

@@ -43,8 +43,9 @@ public static class SceneLoader
 		Set (1, "newGamePages newGamePopupTitleLabelUIn");
 	}
 
-	/// <summary>Empties the engine's scene, builds the game's, and runs its first frame.</summary>
-	public static GameManager Load ()
+	/// <summary>Empties the engine's scene, builds the game's, runs its first frame and gives the app
+	/// focus, as the player does at launch. <paramref name="built"/> is called before the first frame.</summary>
+	public static GameManager Load (Action built = null)
 	{
 		Engine.Reset ();
 		var manager = new GameObject ("GameManager").AddComponent<GameManager> ();
@@ -60,6 +61,9 @@ public static class SceneLoader
 			.Append (typeof (AdViewTest));
 		foreach (var type in behaviours.OrderBy (t => t.Name, StringComparer.Ordinal))
 			Fill ((MonoBehaviour)new GameObject (type.Name).AddComponent (type));
+		built?.Invoke ();
+		Engine.Step ();
+		Engine.SendMessage ("OnApplicationFocus", true);
 		Engine.Step ();
 		return manager;
 	}

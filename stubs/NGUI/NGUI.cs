@@ -38,6 +38,7 @@ public class UICenterOnChild : MonoBehaviour
 {
 	public delegate void OnCenterCallback (GameObject centeredObject);
 	public OnCenterCallback onCenter;
+	public GameObject centeredObject { get; private set; }
 
 	void Start () => Recenter ();
 	void OnEnable () => Recenter ();
@@ -47,9 +48,16 @@ public class UICenterOnChild : MonoBehaviour
 	{
 		foreach (var child in Engine.Objects)
 			if (child.transform.parent == transform && child.activeSelf) {
-				onCenter?.Invoke (child);
+				CenterOn (child.transform);
 				return;
 			}
+	}
+
+	/// <summary>Centres on a child, as the end of a drag does with the one nearest the middle.</summary>
+	public void CenterOn (Transform target)
+	{
+		centeredObject = target.gameObject;
+		onCenter?.Invoke (centeredObject);
 	}
 }
 

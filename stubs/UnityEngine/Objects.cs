@@ -159,7 +159,7 @@ namespace UnityEngine
 
 	public class Camera : Behaviour
 	{
-		public float aspect = 16f / 9f;
+		public float aspect => (float)Screen.width / Screen.height;
 		public Ray ScreenPointToRay (Vector3 position) => new Ray (position, new Vector3 (0, 0, 1));
 	}
 

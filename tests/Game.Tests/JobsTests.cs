@@ -83,4 +83,19 @@ public class JobsTests : Play
 		var bubbles = Engine.Objects.Where (o => o.name.StartsWith ("BubbleObjectLabel[") && o.GetComponent<UILabel> ().text != "");
 		Assert.NotEmpty (bubbles);
 	}
+
+	[Fact]
+	public void TheSecondFloorBoughtAndSwipedToShowsItsStaffBubble ()
+	{
+		for (int step = 1; step <= 8; step++)
+			Click ("newTutorialClick");
+		PlayerPrefs.SetInt ("reputationlock5", 1);
+		PlayerPrefs.SetString ("gamescore", PlayerPrefs.GetString ("reputationPrice5"));
+		Click ("ThrusterClick");
+		Do ("swipe", "up");
+		Wait (21);
+		Assert.True (Shown ("AllGameCharactersBubbles[5]"));
+		Assert.False (Shown ("AllGameCharactersBubbles[0]"));
+		Assert.NotEqual ("", Label ("BubbleObjectLabel[5]"));
+	}
 }

@@ -6,13 +6,13 @@ using Xunit;
 
 public class MissionTests : Play
 {
-	// Level 2 takes 5000 taps' worth of progress: the missions start there, once the 20-second
-	// mission cooldown of each launch has run out.
+	// Level 2 takes 5000 taps' worth of progress: the missions start there, once the mission
+	// cooldown, none on a new save, has run out.
 	void ReachLevelTwo (string score)
 	{
 		PlayerPrefs.SetString ("gamescore", score);
 		PlayerPrefs.SetInt ("gamelevel", 2);
-		Wait (21);
+		Wait (2);
 	}
 
 	static BigInteger Score => BigInteger.Parse (PlayerPrefs.GetString ("gamescore"));
@@ -74,6 +74,7 @@ public class MissionTests : Play
 	public void DuringTheCooldownTheMissionsOpenOnTheWaitPanel ()
 	{
 		PlayerPrefs.SetInt ("gamelevel", 2);
+		Arm ("CountDownTimer2", 60);
 		Wait (2);
 		Click ("missionsClick");
 		Assert.True (Shown ("missionWaitObject"));

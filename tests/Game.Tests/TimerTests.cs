@@ -54,6 +54,22 @@ public class TimerTests : Play
 	}
 
 	[Fact]
+	public void ASecondLaunchGoesOnFromTheSavedTimesAndCreditsTheFarmForTheTimeAway ()
+	{
+		PlayerPrefs.SetInt ("didtutorialfinish", 1);
+		PlayerPrefs.SetString ("totalhrs", "3600");
+		PlayerPrefs.SetString ("totalcapacity", "100000");
+		Arm ("CountDownTimer18", 3600);
+		Wait (3.5);
+		Do ("pause");
+		AwayFor ("sysString", 600);
+		AwayFor ("sysStringmagicAdsLimit", 60);
+		Relaunch ();
+		Assert.Equal ("603", PlayerPrefs.GetString ("earnedvalue"));
+		Assert.Equal (3597 - 60, CountDownTimer18.instance.counterValue);
+	}
+
+	[Fact]
 	public void FarmEarnsItsHourlyRateUpToCapacityAndCatchesUpAfterPause ()
 	{
 		PlayerPrefs.SetString ("totalhrs", "3600");

@@ -15,9 +15,14 @@ public static class Program
 		Dictionary<GameObject, (bool active, string text)> before = null;
 		var game = SceneLoader.Load (() => before = Snapshot ());
 		Console.WriteLine ("Game loaded. Commands: tap [NAME], click METHOD, click Class.METHOD, type FIELD TEXT, close NAME, swipe up|down, wait SECONDS, back, pause, resume, quit");
-		foreach (var change in Changes (before, Snapshot ()))
-			Console.WriteLine (change);
-		before = Snapshot ();
+		void Show ()
+		{
+			var after = Snapshot ();
+			foreach (var change in Changes (before, after))
+				Console.WriteLine (change);
+			before = after;
+		}
+		Show ();
 		string line;
 		while (!Application.quitRequested && (line = Console.ReadLine ()) != null) {
 			var words = line.Trim ().Split (' ', 2, StringSplitOptions.RemoveEmptyEntries);
@@ -26,10 +31,7 @@ public static class Program
 			var error = Run (game, words [0], words.Length > 1 ? words [1].Trim () : null);
 			if (error != null)
 				Console.WriteLine (error);
-			var after = Snapshot ();
-			foreach (var change in Changes (before, after))
-				Console.WriteLine (change);
-			before = after;
+			Show ();
 		}
 		// Leaving the app: the focus and pause messages, as the engine sends them when it closes.
 		Run (game, "pause", null);

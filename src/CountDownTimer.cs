@@ -35,9 +35,10 @@ public class CountDownTimer : MonoBehaviour
 	{
 
 		// The flag is dropped once the new-item popup has closed, so later focus returns add the
-		// time away again.
+		// time away again, and the slot it was opened for is unmarked.
 		if (newGamePopupNoValue && !GameManager.instance.newGamePopup.activeSelf) {
 			newGamePopupNoValue = false;
+			GameManager.instance.newGamePopupClosed ();
 		}
 
 		if (activatetimer == true) {

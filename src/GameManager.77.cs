@@ -49,6 +49,16 @@ public partial class GameManager : MonoBehaviour
 	}
 
 	/// <summary>
+	/// CountDownTimer calls this once the new-item popup has closed. A popup closed without a name
+	/// leaves no slot marked and no purchase pending, so the next create names only its own slot.
+	/// </summary>
+	public void newGamePopupClosed()
+	{
+		System.Array.Clear(newGamePopupBool, 0, newGamePopupBool.Length);
+		oneTimeCreateNewGame = false;
+	}
+
+	/// <summary>
 	/// The quit popup's yes button, which the back key's popup offers: the app closes. Its no
 	/// button only closes the popup.
 	/// </summary>

@@ -172,9 +172,16 @@ public class TerritoryTests : Play
 		Assert.False (Shown ("newGamePopup"));
 		Assert.Equal ("Corner Cafe", Saved ("newgameiconlabelnames0"));
 		Assert.Equal ("icon_smoothies_strawberries", Saved ("newgameiconnames0"));
+		// A purchase's popup closed without a name: the next rename names only its own item.
+		Click ("createNewGamePopUpClose");
+		Click ("SanJoseCostaRicaClick");
+		CloseInScene ("newGamePopup");
+		Wait (0.1);
 		Click ("NewGameIcon0Click");
 		NameTheItem ("Night Owl");
 		Assert.True (Shown ("newGameUpdateIconPopUp"));
+		Assert.False (Shown ("createNewGamePopUp"));
+		Assert.Equal ("", Saved ("newgameiconlabelnames1"));
 		Click ("TeritoryClick");
 		Assert.Equal ("Night Owl", Label ("newGamePopupTerritoriesLabel[0]"));
 	}

@@ -10,7 +10,7 @@ using UnityEngine;
 
 public static class SceneLoader
 {
-	/// <summary>Array lengths the code needs: highest index used + 1 (shared/GAPS.md §7).</summary>
+	/// <summary>Array lengths the inspector would set: for each array field, the highest index the code uses, plus 1.</summary>
 	static readonly Dictionary<string, int> lengths = new Dictionary<string, int> ();
 
 	static SceneLoader ()

@@ -14,14 +14,6 @@ public static class IronSourceAdUnits
 
 public class IronSourceError
 {
-	public readonly int code;
-	public readonly string description;
-	public IronSourceError (int code, string description)
-	{
-		this.code = code;
-		this.description = description;
-	}
-	public override string ToString () => code + " : " + description;
 }
 
 public class IronSource
@@ -35,7 +27,7 @@ public class IronSource
 
 	public void showOfferwall (string placementName)
 	{
-		IronSourceEvents.onOfferwallShowFailed (new IronSourceError (520, "no internet connection: the offerwall is not available"));
+		IronSourceEvents.onOfferwallShowFailed (new IronSourceError ());
 	}
 }
 

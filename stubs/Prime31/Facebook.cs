@@ -9,7 +9,6 @@ namespace Prime31
 	public class FacebookMeResult
 	{
 		public string id, name;
-		public override string ToString () => id + " " + name;
 	}
 
 	public static class FacebookCombo

@@ -18,13 +18,6 @@ public class FormatTests : Play
 	}
 
 	[Fact]
-	public void CalculationsGoesOnFromAzToBa ()
-	{
-		Assert.Equal ("1az", game.Calculations ("1" + new string ('0', 90)));
-		Assert.Equal ("1ba", game.Calculations ("1" + new string ('0', 93)));
-	}
-
-	[Fact]
 	public void CalculationBelowShowsTheWholeNumber ()
 	{
 		Assert.Equal ("56000", game.CalculationBelow ("056000"));

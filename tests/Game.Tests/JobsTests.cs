@@ -50,7 +50,10 @@ public class JobsTests : Play
 	public void OfferwallIsUnavailableAndACreditPaysGems ()
 	{
 		var gems = PlayerPrefs.GetString ("gemsscore");
+		Click ("RewardsClick");
+		Assert.True (Shown ("rewardsPopUp"));
 		Click ("offerwallClick");
+		Assert.False (Shown ("rewardsPopUp"));
 		Assert.Equal (gems, PlayerPrefs.GetString ("gemsscore"));
 		IronSourceEvents.onOfferwallAdCredited (new Dictionary<string, object> { ["credits"] = 40, ["totalCredits"] = 40 });
 		Assert.Equal ((int.Parse (gems) + 40).ToString (), PlayerPrefs.GetString ("gemsscore"));

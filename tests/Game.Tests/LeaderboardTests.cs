@@ -20,6 +20,15 @@ public class LeaderboardTests : Play
 		int port = FreePort ();
 		using var server = new LeaderboardServer (port);
 		WWW.hosts ["leaderboard.example"] = "127.0.0.1:" + port;
+		try {
+			Login ();
+		} finally {
+			WWW.hosts.Remove ("leaderboard.example");
+		}
+	}
+
+	void Login ()
+	{
 		PlayerPrefs.SetString ("gamescore", "2500000");
 		Click ("leaderboardClick");
 		Click ("leaderboardOnlineClick");

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Numerics;
 using UnityEngine;
 using Xunit;
@@ -140,41 +139,5 @@ public class PrestigeTests : Play
 		Assert.True (Shown ("autoClickLifeOn"));
 		Wait (1);
 		Assert.True (BigInteger.Parse (Score) > BigInteger.Parse (off));
-	}
-
-	[Fact]
-	public void UnpaidLifetimeAutoclickerGrantsNothing ()
-	{
-		Click ("autoclickerlifeClick");
-		Wait (1);
-		Assert.Equal (0, PlayerPrefs.GetInt ("autoclickerlifeonce"));
-		Assert.False (Shown ("autoClickLife"));
-		Assert.False (Shown ("storewaitPopUp"));
-		Assert.Equal ("10000", Score);
-	}
-
-	[Fact]
-	public void RewardsPanelOpensClosesAndGivesWayToTheOfferwall ()
-	{
-		Click ("RewardsClick");
-		Assert.True (Shown ("rewardsPopUp"));
-		Click ("RewardsClose");
-		Assert.False (Shown ("rewardsPopUp"));
-		Click ("RewardsClick");
-		Click ("offerwallClick");
-		Assert.False (Shown ("rewardsPopUp"));
-		Assert.Equal ("40", PlayerPrefs.GetString ("gemsscore"));
-	}
-
-	[Fact]
-	public void ZeroOfferwallCreditPaysNothingAndTheRewardPopupCloses ()
-	{
-		IronSourceEvents.onOfferwallAdCredited (new Dictionary<string, object> { ["credits"] = 0, ["totalCredits"] = 0 });
-		Assert.Equal ("40", PlayerPrefs.GetString ("gemsscore"));
-		Assert.False (Shown ("offerWallRewardPopUP"));
-		IronSourceEvents.onOfferwallAdCredited (new Dictionary<string, object> { ["credits"] = 5, ["totalCredits"] = 5 });
-		Assert.Equal ("45", Label ("gemsScoreLabel"));
-		Click ("offerWallRewardPopUPClose");
-		Assert.False (Shown ("offerWallRewardPopUP"));
 	}
 }

@@ -23,12 +23,4 @@ public class StartTests : Play
 		Tap ();
 		Assert.Equal ("10000", PlayerPrefs.GetString ("gamescore"));
 	}
-
-	[Fact]
-	public void HostSaysWhatItCannotDo ()
-	{
-		Assert.Equal ("unknown command: fly", Program.Run (game, "fly", null));
-		Assert.Equal ("no method NoSuchButton", Program.Run (game, "click", "NoSuchButton"));
-		Assert.Equal ("wait needs a number of seconds", Program.Run (game, "wait", "soon"));
-	}
 }

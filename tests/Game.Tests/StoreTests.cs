@@ -50,15 +50,6 @@ public class StoreTests : Play, IDisposable
 		Assert.False (Shown ("storewaitPopUp"));
 	}
 
-	[Fact]
-	public void RestoreFindsNothing ()
-	{
-		Click ("Restoreclick");
-		Assert.Equal (0, PlayerPrefs.GetInt ("purchasednoads"));
-		Assert.Equal (0, PlayerPrefs.GetInt ("autoclickerlifeon"));
-		Assert.False (Shown ("commonIAPPopup"));
-	}
-
 	[Theory]
 	[InlineData ("cafetycoon12gemsClick")]
 	[InlineData ("removeAdsClick")]

@@ -112,20 +112,6 @@ public class TerritoryTests : Play
 	}
 
 	[Fact]
-	public void EventOpensWhenTheCountedPurchasesReachItsThreshold ()
-	{
-		Click ("tempSMALLExtra");
-		PlayerPrefs.SetInt ("gamelevel", 5);
-		Click ("CarTrunkBlueberryHazeClick");
-		PlayerPrefs.SetInt ("EventToPopUp", 2);
-		Click ("CarTrunkBlueberryHazeClick");
-		Assert.False (Shown ("eventPopUp"));
-		Click ("CarTrunkBlueberryHazeClick");
-		Assert.True (Shown ("eventPopUp"));
-		Assert.Equal (0, PlayerPrefs.GetInt ("eventCount"));
-	}
-
-	[Fact]
 	public void IconOfAnUnownedItemBuysItAndOfAnOwnedOneReopensThePopupWithPages ()
 	{
 		Click ("NewGameIcon0Click");

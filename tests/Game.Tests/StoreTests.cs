@@ -126,6 +126,28 @@ public class StoreTests : Play, IDisposable
 		Assert.Equal ("store", Label ("storeSettingLabel"));
 	}
 
+	[Fact]
+	public void GemOfferWithEnoughGemsSpendsItsPriceAndGrantsItAndWithTooFewOffersTheGemsStore ()
+	{
+		PlayerPrefs.SetString ("gemsscore", "100");
+		Click ("AutoClickerClick");
+		Assert.Equal ("36", Label ("gemsYesNoPopupLabel"));
+		Click ("GemsPopupYesClick");
+		Assert.Equal ("64", PlayerPrefs.GetString ("gemsscore"));
+		Assert.True (Thanks (4));
+		Assert.True (Shown ("autoclickerPopUp"));
+		Click ("autoclickerOkayClick");
+		Assert.True (Shown ("autoclickertime"));
+		Wait (65);
+		Assert.Equal (0, PlayerPrefs.GetInt ("autoclicker"));
+		Assert.False (Shown ("autoclickertime"));
+		Assert.True (System.Numerics.BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) > 10000);
+		Click ("CrazyBoostClick");
+		Assert.False (Shown ("gemsYesNoPopUp"));
+		Assert.True (Shown ("gemsPopUp"));
+		Assert.Equal ("64", PlayerPrefs.GetString ("gemsscore"));
+	}
+
 	[Theory]
 	[InlineData ("tempExtra", "gamescore", "5010000", "gameScoreLabel", "$ 5010000")]
 	[InlineData ("tempSMALLExtra", "gamescore", "90000000000000000000000000000010000", "gameScoreLabel", "$ 90000000000000000000000000000010000")]

@@ -453,6 +453,9 @@ public partial class GameManager : MonoBehaviour
 		commonlabelterrotriesvalues();
         commonlabeloperationvalues();
         
+        // The tier whose restart button is on is paid into the reset run, before the buttons go off.
+        commonPrestigeReward(BongsEarnedLabel, BongsCoinsEarnedLabel);
+
 		// Every restart button is hidden and the inactive variant is shown in its place.
 		for (int i = 0; i < restartGameActive.Length;i++){
 		restartGameActive[i].SetActive(false);

@@ -8,7 +8,7 @@ public class PrestigeTests : Play
 	static string Score => PlayerPrefs.GetString ("gamescore");
 
 	[Fact]
-	public void PrestigeAtTheTargetRestartsTheRunAndRaisesTheLevel ()
+	public void PrestigeAtTheTargetRestartsTheRunPaysTheTierAndOffersTheNext ()
 	{
 		Click ("TeritoryClick");
 		Click ("MoscowRussiaClick");
@@ -21,9 +21,13 @@ public class PrestigeTests : Play
 		Assert.Equal ("10", Label ("bongsYouget"));
 		Assert.True (Shown ("restartGameActive[34]"));
 		Assert.True (Shown ("CheatBtnActive"));
+		var reward = PlayerPrefs.GetString ("finalprestigebongvalue9");
 		Click ("resetGame");
-		Assert.Equal ("0", Score);
-		Assert.Equal ("$ 0", Label ("gameScoreLabel"));
+		Assert.Equal (reward, Score);
+		Assert.Equal ("$ " + Label ("moneyYougat"), Label ("gameScoreLabel"));
+		Assert.Equal ("10", Label ("BongsEarnedLabel"));
+		Assert.Equal (Label ("moneyYougat"), Label ("BongsCoinsEarnedLabel"));
+		Assert.Equal (10, PlayerPrefs.GetInt ("totalbongs"));
 		Assert.Equal (2, PlayerPrefs.GetInt ("prestigelevel"));
 		Assert.Equal ("0", PlayerPrefs.GetString ("territoriesLevel0"));
 		Assert.Equal ("1", PlayerPrefs.GetString ("reputationLevel0"));
@@ -33,7 +37,10 @@ public class PrestigeTests : Play
 		Assert.True (Shown ("resetgamepopUp"));
 		Assert.False (Shown ("restartGameActive[34]"));
 		Wait (2);
-		Assert.Equal ("0", Score);
+		Assert.Equal (reward, Score);
+		Do ("close", "resetgamepopUp");
+		Click ("promtAtBongPopup");
+		Assert.Equal ("15", Label ("bongsYouget"));
 	}
 
 	[Fact]

@@ -205,4 +205,44 @@ public partial class GameManager : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// The settings' sound buttons. Soundoff shows while sound is on and Soundon while it is off
+	/// (RankingClick); each writes "sound" (0 on, 1 off), applies it to the camera's audio as Start
+	/// does and shows the other button.
+	/// </summary>
+	public void SoundonClick()
+	{
+		PlayerPrefs.SetInt("sound", 0);
+		mycameraAS.enabled = true;
+		Soundon.SetActive(false);
+		Soundoff.SetActive(true);
+	}
+
+	public void SoundoffClick()
+	{
+		PlayerPrefs.SetInt("sound", 1);
+		mycameraAS.enabled = false;
+		Soundon.SetActive(true);
+		Soundoff.SetActive(false);
+	}
+
+	/// <summary>
+	/// The settings' music buttons, as the sound ones: "music" (0 on, 1 off) switches the
+	/// background music's object as Start does.
+	/// </summary>
+	public void MusiconClick()
+	{
+		PlayerPrefs.SetInt("music", 0);
+		BgAudio.gameObject.SetActive(true);
+		Musicon.SetActive(false);
+		Musicoff.SetActive(true);
+	}
+
+	public void MusicoffClick()
+	{
+		PlayerPrefs.SetInt("music", 1);
+		BgAudio.gameObject.SetActive(false);
+		Musicon.SetActive(true);
+		Musicoff.SetActive(false);
+	}
 }

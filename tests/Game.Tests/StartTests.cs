@@ -31,4 +31,20 @@ public class StartTests : Play
 		Assert.Equal ("no method NoSuchButton", Program.Run (game, "click", "NoSuchButton"));
 		Assert.Equal ("wait needs a number of seconds", Program.Run (game, "wait", "soon"));
 	}
+
+	[Fact]
+	public void SoundSwitchedOffInTheSettingsStaysOffAfterARelaunch ()
+	{
+		Click ("RankingClick");
+		Assert.True (Shown ("Soundoff"));
+		Click ("SoundoffClick");
+		Assert.False (game.mycameraAS.enabled);
+		Assert.True (Shown ("Soundon"));
+		Assert.False (Shown ("Soundoff"));
+		PlayerPrefs.SetInt ("didtutorialfinish", 1);
+		Relaunch ();
+		Assert.False (game.mycameraAS.enabled);
+		Click ("RankingClick");
+		Assert.True (Shown ("Soundon"));
+	}
 }

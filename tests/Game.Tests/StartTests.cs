@@ -23,4 +23,20 @@ public class StartTests : Play
 		Tap ();
 		Assert.Equal ("10000", PlayerPrefs.GetString ("gamescore"));
 	}
+
+	[Fact]
+	public void SoundSwitchedOffInTheSettingsStaysOffAfterARelaunch ()
+	{
+		Click ("RankingClick");
+		Assert.True (Shown ("Soundoff"));
+		Click ("SoundoffClick");
+		Assert.False (game.mycameraAS.enabled);
+		Assert.True (Shown ("Soundon"));
+		Assert.False (Shown ("Soundoff"));
+		PlayerPrefs.SetInt ("didtutorialfinish", 1);
+		Relaunch ();
+		Assert.False (game.mycameraAS.enabled);
+		Click ("RankingClick");
+		Assert.True (Shown ("Soundon"));
+	}
 }

@@ -71,6 +71,13 @@ public partial class GameManager : MonoBehaviour
 		} else {
 			tempmynumbertempmp10 = BigInteger.Parse("0");
 		}
+
+		if(PlayerPrefs.GetInt("eventmoneyterrotriesactive") == 1){
+			tempmynumbertempmp5 = BigInteger.Multiply (BigInteger.Parse(territorytotal), BigInteger.Parse(PlayerPrefs.GetString("eventmoneyterrotries")));
+			tempmynumbertempmp6 = BigInteger.Divide (tempmynumbertempmp5, BigInteger.Parse("100"));
+		} else {
+			tempmynumbertempmp6 = BigInteger.Parse("0");
+		}
 	}
 
 	/// <summary>
@@ -87,7 +94,7 @@ public partial class GameManager : MonoBehaviour
 	/// last worked out by FuntimerExtra. The same total is saved as "totalterritoryLabel".
 	/// </summary>
 	public void commonlabelterritoryvalues() {
-		string perSecond = (BigInteger.Parse(territorytotal) + tempmynumbertemp2 + tempmynumbertempmp4 + tempmynumbertempmp8 + tempmynumbertempmp10).ToString();
+		string perSecond = (BigInteger.Parse(territorytotal) + tempmynumbertemp2 + tempmynumbertempmp4 + tempmynumbertempmp8 + tempmynumbertempmp10 + tempmynumbertempmp6).ToString();
 		PlayerPrefs.SetString("totalterritoryLabel", perSecond);
 		territoryLabel.text = "$ " + (perSecond.Length <= 6 ? CalculationBelow(perSecond) : Calculations(perSecond));
 	}

@@ -42,6 +42,91 @@ public partial class GameManager : MonoBehaviour {
 	}
 
 	/// <summary>
+	/// The random event's first choice: applies its main and its second effect, read from the
+	/// effect arrays at the index commonEvent picked, and closes the popup.
+	/// </summary>
+	public void eventChoiceOneClick()
+	{
+		eventEffect (eventChoiceOneEffect [eventrandomvalue]);
+		eventEffect (eventChoiceOneTwoEffect [eventrandomvalue]);
+		eventPopUp.SetActive (false);
+	}
+
+	/// <summary>
+	/// The random event's second choice, as eventChoiceOneClick.
+	/// </summary>
+	public void eventChoiceTwoClick()
+	{
+		eventEffect (eventChoiceTwoEffect [eventrandomvalue]);
+		eventEffect (eventChoiceTwoTwoEffect [eventrandomvalue]);
+		eventPopUp.SetActive (false);
+	}
+
+	/// <summary>
+	/// Applies one effect text of the event arrays. "N/A" and "" carry no percent and do nothing.
+	/// "percent total earnings" changes gamescore by that percent at once, as the magic ball's 10%
+	/// of the balance does (the share truncates: -5% of 7 is 0). "percent money/click\nfor N
+	/// seconds" sets the percent that updateExtra adds to each tap, "percent money/sec\nfor N
+	/// seconds" the one FuntimerExtra adds to the income per second; each ends after its seconds.
+	/// </summary>
+	void eventEffect(string effect)
+	{
+		if (!effect.Contains ("%")) {
+			return;
+		}
+		int percent = int.Parse (effect.Substring (0, effect.IndexOf ("%")));
+		if (effect.Contains ("total earnings")) {
+			tempmynumbertempevent1 = BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse (percent.ToString ()));
+			tempmynumbertempevent2 = BigInteger.Divide (tempmynumbertempevent1, BigInteger.Parse ("100"));
+			totaltempindicategamescoreevent = BigInteger.Parse (PlayerPrefs.GetString ("gamescore")) + tempmynumbertempevent2;
+			PlayerPrefs.SetString ("gamescore", totaltempindicategamescoreevent.ToString ());
+			if (PlayerPrefs.GetString ("gamescore").Length <= 6) {
+				gameScoreLabel.text = "$ " + CalculationBelow (PlayerPrefs.GetString ("gamescore"));
+			} else {
+				gameScoreLabel.text = "$ " + Calculations (PlayerPrefs.GetString ("gamescore"));
+			}
+			return;
+		}
+		int seconds = int.Parse (effect.Substring (effect.IndexOf ("for ") + 4).Replace (" seconds", ""));
+		if (effect.Contains ("money/click")) {
+			PlayerPrefs.SetString ("eventmoneyperclick", percent.ToString ());
+			PlayerPrefs.SetInt ("eventmoneyperclickactive", 1);
+			updateExtra ();
+			commonlabelterrotriesvalues ();
+			// A later event's effect of the same kind runs its own seconds.
+			CancelInvoke ("eventPerClickEnd");
+			Invoke ("eventPerClickEnd", seconds);
+		} else if (effect.Contains ("money/sec")) {
+			PlayerPrefs.SetString ("eventmoneyterrotries", percent.ToString ());
+			PlayerPrefs.SetInt ("eventmoneyterrotriesactive", 1);
+			FuntimerExtra ();
+			commonlabelterritoryvalues ();
+			CancelInvoke ("eventPerSecEnd");
+			Invoke ("eventPerSecEnd", seconds);
+		}
+	}
+
+	/// <summary>
+	/// Ends an event's money/click effect: taps pay as before it.
+	/// </summary>
+	void eventPerClickEnd()
+	{
+		PlayerPrefs.SetInt ("eventmoneyperclickactive", 0);
+		updateExtra ();
+		commonlabelterrotriesvalues ();
+	}
+
+	/// <summary>
+	/// Ends an event's money/sec effect: the income per second is as before it.
+	/// </summary>
+	void eventPerSecEnd()
+	{
+		PlayerPrefs.SetInt ("eventmoneyterrotriesactive", 0);
+		FuntimerExtra ();
+		commonlabelterritoryvalues ();
+	}
+
+	/// <summary>
 	/// Shows on the earth the prop of every level the player has unlocked and hides the rest.
 	/// Index i belongs to level i + 2, as with claimGiftsProps and tempCustBtn: levels are unlocked
 	/// through "currentlevelN" by a level-up or by the customize ad, and cleared by a reset.

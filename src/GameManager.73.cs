@@ -204,6 +204,18 @@ public partial class GameManager : MonoBehaviour {
 	}
 
 	/// <summary>
+	/// The special deal popup's close button. "specialdealoffercloseonce" records the regular deal
+	/// the player last closed: it steps on by one, up to 3, so the next launch offers the next deal.
+	/// </summary>
+	public void specialDealPopupClose()
+	{
+		if (PlayerPrefs.GetInt ("specialdealoffercloseonce") < 3) {
+			PlayerPrefs.SetInt ("specialdealoffercloseonce", PlayerPrefs.GetInt ("specialdealoffercloseonce") + 1);
+		}
+		specialDealPopup.SetActive (false);
+	}
+
+	/// <summary>
 	/// Opens the daily gift popup. The reward animation is rewound, as missionsClick does for the
 	/// mission reward, so it plays from its first frame when the gift is opened.
 	/// </summary>

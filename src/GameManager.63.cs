@@ -1048,6 +1048,9 @@ public partial class GameManager : MonoBehaviour {
 		tatalreput = PlayerPrefs.GetString ("tatalreput");
 		// BigInteger totals are kept as strings in fields for the labels and level maths.
 		territorytotal = PlayerPrefs.GetString ("territorytotal");
+		// An event's timed effect ends with the session: the Invoke that ends it is not saved.
+		PlayerPrefs.SetInt ("eventmoneyperclickactive", 0);
+		PlayerPrefs.SetInt ("eventmoneyterrotriesactive", 0);
 		//common call started here for beyond 3 digiting
 		FuntimerExtra ();
 		updateExtra ();

@@ -14,7 +14,10 @@ public partial class GameManager : MonoBehaviour
 	/// of commonMagicboolsuccsee do. Card N is shown in slot N-1 and mirrored in slot 5. Cards 1, 4
 	/// and 5 show a penalty of 35%, 10% and 20% of gamescore and of territorytotal, paid instead
 	/// with 5, 2 or 3 wildcards. Card 2 shows a 50% bonus with only the claim button. Nothing is
-	/// paid or deducted here. "trackfbiN" is saved so that Start reopens scene 2 on this card.
+	/// paid or deducted here; fbiRedBtnClick and fbiGreenBtnClick settle the card. "trackfbiN" is
+	/// saved so that Start reopens scene 2 on this card. The card clicks clear fbiearthReducedbool
+	/// and fbiearthDoublebool only after this runs, so the marks the raid's ad set
+	/// (WatchAdRewardfbiReduced, WatchAdRewardfbiDouble) follow the values they had before the click.
 	/// </summary>
 	void CommonFbiClicks(int cardvalue)
 	{
@@ -68,7 +71,96 @@ public partial class GameManager : MonoBehaviour
 			fbiGreenBtn.SetActive(false);
 		}
 		wildcardLabel.text = ("X " + PlayerPrefs.GetInt("wildcards"));
+		WatchAdRewardfbiReduced.SetActive(fbiearthReducedbool);
+		WatchAdRewardfbiDouble.SetActive(fbiearthDoublebool);
 		PlayerPrefs.SetInt("trackfbi" + cardvalue, 1);
+	}
+
+	/// <summary>
+	/// The red button, shown only on a penalty card (1, 4 or 5): pays the penalty redLabel shows,
+	/// worked out as CommonFbiClicks does, 35%, 10% or 20% of gamescore taken from the credits and
+	/// the same share of territorytotal taken from the money per second. Then the raid ends.
+	/// </summary>
+	public void fbiRedBtnClick()
+	{
+		string penaltypercent = "20";
+		if (fbiCardvalue == 1)
+		{
+			penaltypercent = "35";
+		}
+		if (fbiCardvalue == 4)
+		{
+			penaltypercent = "10";
+		}
+		BigInteger penaltycredits = BigInteger.Divide(BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse(penaltypercent)), BigInteger.Parse("100"));
+		BigInteger penaltypersec = BigInteger.Divide(BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse(penaltypercent)), BigInteger.Parse("100"));
+		fbiRaidScore(BigInteger.Negate(penaltycredits), BigInteger.Negate(penaltypersec));
+		fbiRaidEnd(fbiRed);
+	}
+
+	/// <summary>
+	/// The green button. On the bonus card (2) it claims the bonus greenLabel shows, 50% of
+	/// gamescore added to the credits and 50% of territorytotal to the money per second, and
+	/// fbiclaimReward shows it. On a penalty card it pays the wildcards greenLabel asks (5, 2 or
+	/// 3) instead of the penalty; as a territory is bought only when its full price can be paid,
+	/// nothing is taken and the raid stays open while fewer wildcards are held.
+	/// </summary>
+	public void fbiGreenBtnClick()
+	{
+		if (fbiCardvalue == 2)
+		{
+			BigInteger bonuscredits = BigInteger.Divide(BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("50")), BigInteger.Parse("100"));
+			BigInteger bonuspersec = BigInteger.Divide(BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse("50")), BigInteger.Parse("100"));
+			fbiRaidScore(bonuscredits, bonuspersec);
+			fbiRaidEnd(fbiclaimReward);
+			return;
+		}
+		int wildcardcost = 3;
+		if (fbiCardvalue == 1)
+		{
+			wildcardcost = 5;
+		}
+		if (fbiCardvalue == 4)
+		{
+			wildcardcost = 2;
+		}
+		if (PlayerPrefs.GetInt("wildcards") >= wildcardcost)
+		{
+			PlayerPrefs.SetInt("wildcards", PlayerPrefs.GetInt("wildcards") - wildcardcost);
+			wildcardLabel.text = ("X " + PlayerPrefs.GetInt("wildcards"));
+			fbiRaidEnd(fbiGreen);
+		}
+	}
+
+	/// <summary>
+	/// Adds the raid's amounts (negative for a penalty) to "gamescore" and to territorytotal, saved
+	/// and reloaded as the territory buttons do, and refreshes both labels.
+	/// </summary>
+	void fbiRaidScore(BigInteger credits, BigInteger persec)
+	{
+		PlayerPrefs.SetString("gamescore", (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + credits).ToString());
+		if (PlayerPrefs.GetString("gamescore").Length <= 6)
+		{
+			gameScoreLabel.text = "$ " + CalculationBelow(PlayerPrefs.GetString("gamescore"));
+		}
+		else
+		{
+			gameScoreLabel.text = "$ " + Calculations(PlayerPrefs.GetString("gamescore"));
+		}
+		PlayerPrefs.SetString("territorytotal", (BigInteger.Parse(territorytotal) + persec).ToString());
+		territorytotal = PlayerPrefs.GetString("territorytotal");
+		commonlabelterritoryvalues();
+	}
+
+	/// <summary>
+	/// Ends the raid: clears the card's "trackfbiN", so Start no longer reopens it, closes the
+	/// panel and shows the result popup.
+	/// </summary>
+	void fbiRaidEnd(GameObject resultpopup)
+	{
+		PlayerPrefs.SetInt("trackfbi" + fbiCardvalue, 0);
+		fbi.SetActive(false);
+		resultpopup.SetActive(true);
 	}
 	#endregion
 

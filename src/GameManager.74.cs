@@ -65,8 +65,8 @@ public partial class GameManager : MonoBehaviour
 		}
 		else
 		{
-			// The code holds no penalty or bonus for card 3, so no choice is offered; hiding both
-			// buttons keeps an earlier raid's labels from showing.
+			// The code holds no penalty or bonus for card 3, so no choice is offered and the raid
+			// ends below with nothing paid; hiding both buttons keeps an earlier raid's labels off.
 			fbiRedBtn.SetActive(false);
 			fbiGreenBtn.SetActive(false);
 		}
@@ -74,6 +74,11 @@ public partial class GameManager : MonoBehaviour
 		WatchAdRewardfbiReduced.SetActive(fbiearthReducedbool);
 		WatchAdRewardfbiDouble.SetActive(fbiearthDoublebool);
 		PlayerPrefs.SetInt("trackfbi" + cardvalue, 1);
+		if (cardvalue == 3)
+		{
+			PlayerPrefs.SetInt("trackfbi3", 0);
+			fbi.SetActive(false);
+		}
 	}
 
 	/// <summary>

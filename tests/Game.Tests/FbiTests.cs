@@ -45,4 +45,14 @@ public class FbiTests : Play
 		Assert.True (Shown ("fbiGreen"));
 		Assert.Equal (0, PlayerPrefs.GetInt ("trackfbi4"));
 	}
+
+	[Fact]
+	public void CardThreeHoldsNothingToPayAndEndsTheRaid ()
+	{
+		PlayerPrefs.SetInt ("didtutorialfinish", 1);
+		PlayerPrefs.SetInt ("trackfbi3", 1);
+		Relaunch ();
+		Assert.False (Shown ("fbi"));
+		Assert.Equal (0, PlayerPrefs.GetInt ("trackfbi3"));
+	}
 }

@@ -236,10 +236,10 @@ public partial class GameManager : MonoBehaviour
                     // has its own saved start time and duration.
                     if (PlayerPrefs.GetInt("magicmoneyterrotries") == 0)
                     {
-                        FuntimerExtra();
                         PlayerPrefs.SetInt("persecond", PlayerPrefs.GetInt("persecond") + 25);
                         PlayerPrefs.SetInt("magicmoneyterrotries", 1);
                         PlayerPrefs.SetInt("magicmoneyterrotriestwohours", 1);
+                        FuntimerExtra();
                         CountDownTimer6.instance.counterValue = 86400;
                         CountDownTimer6.instance.activatetimer = true;
                         CountDownTimer8.instance.counterValue = 7200;
@@ -284,10 +284,10 @@ public partial class GameManager : MonoBehaviour
                     // and 9 (2 hours).
                     if (PlayerPrefs.GetInt("magicmoneyperclick") == 0)
                     {
-                        updateExtra();
                         PlayerPrefs.SetInt("perclick", PlayerPrefs.GetInt("perclick") + 25);
                         PlayerPrefs.SetInt("magicmoneyperclick", 1);
                         PlayerPrefs.SetInt("magicmoneyperclicktwohours", 1);
+                        updateExtra();
                         CountDownTimer7.instance.counterValue = 86400;
                         CountDownTimer7.instance.activatetimer = true;
                         CountDownTimer9.instance.counterValue = 7200;

@@ -111,11 +111,11 @@ public partial class GameManager : MonoBehaviour
 				// the ad pays 10% cash instead.
 				if (PlayerPrefs.GetInt("magicmoneyterrotries") == 0)
 				{
-					FuntimerExtra();
 					PlayerPrefs.SetInt("persecond", PlayerPrefs.GetInt("persecond") + 25);
 					PlayerPrefs.SetInt("magicmoneyterrotries", 1);
 
 					PlayerPrefs.SetInt("magicmoneyterrotriestwohours", 1);
+					FuntimerExtra();
 
 					CountDownTimer6.instance.counterValue = 86400;
 					CountDownTimer6.instance.activatetimer = true;
@@ -158,11 +158,11 @@ public partial class GameManager : MonoBehaviour
 				// 1, the ad pays 10% cash.
 				if (PlayerPrefs.GetInt("magicmoneyperclick") == 0)
 				{
-					updateExtra();
 					PlayerPrefs.SetInt("perclick", PlayerPrefs.GetInt("perclick") + 25);
 					PlayerPrefs.SetInt("magicmoneyperclick", 1);
 
 					PlayerPrefs.SetInt("magicmoneyperclicktwohours", 1);
+					updateExtra();
 
 					CountDownTimer7.instance.counterValue = 86400;
 					CountDownTimer7.instance.activatetimer = true;

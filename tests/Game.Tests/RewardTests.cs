@@ -276,4 +276,35 @@ public class RewardTests : Play
 		Assert.False (Shown ("fbiScene1"));
 		Assert.Equal (card, Sprite ("fbicards[5]"));
 	}
+
+	static int Score () => int.Parse (PlayerPrefs.GetString ("gamescore"));
+
+	void BuyTerritoriesForNineteenASecond ()
+	{
+		Click ("TeritoryClick");
+		Click ("HavanaCubaClick");
+		Click ("LondonUnitedKingdomClick");
+		Click ("TeritoryClose");
+		Assert.Equal ("$ 19", Label ("territoryLabel"));
+	}
+
+	[Fact]
+	public void MagicBallPerSecondBoostRaisesIncomeAtOnceAndFallsBackAfterTwoHours ()
+	{
+		BuyTerritoriesForNineteenASecond ();
+		PlayerPrefs.SetInt ("magicautoclickonce", 1);
+		Click ("magicBallVideoClick");
+		Assert.Equal ("$ 23", Label ("territoryLabel"));
+		var before = Score ();
+		Wait (1);
+		Assert.Equal (23, Score () - before);
+		Do ("pause");
+		AwayFor ("sysStringmagicmoneyterrotriestwohours", 7200);
+		Do ("resume");
+		Wait (2);
+		Assert.Equal (0, PlayerPrefs.GetInt ("magicmoneyterrotriestwohours"));
+		before = Score ();
+		Wait (1);
+		Assert.Equal (19, Score () - before);
+	}
 }

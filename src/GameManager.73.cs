@@ -127,4 +127,31 @@ public partial class GameManager : MonoBehaviour {
 		DailyGiftPopUp.SetActive (true);
 		dailyGiftPlayReward.ResetToBeginning ();
 	}
+
+	/// <summary>
+	/// Claims the daily gift: +25% per tap and +25% per second for 2 hours, granted as magic ball
+	/// steps 2 and 3 grant theirs. CountDownTimer19 and CountDownTimer20 run the 7200 s on their
+	/// saved stamps and take the 25s off again; "dailygiftrewardAd" keeps the popup shut on launch.
+	/// </summary>
+	public void dailyGiftClaimBtnClick()
+	{
+		PlayerPrefs.SetInt ("perclick", PlayerPrefs.GetInt ("perclick") + 25);
+		PlayerPrefs.SetInt ("persecond", PlayerPrefs.GetInt ("persecond") + 25);
+		PlayerPrefs.SetInt ("dailygiftmoneyperclicktwohours", 1);
+		PlayerPrefs.SetInt ("dailygiftmoneyterrotriestwohours", 1);
+		updateExtra ();
+		FuntimerExtra ();
+		CountDownTimer19.instance.counterValue = 7200;
+		CountDownTimer19.instance.activatetimer = true;
+		CountDownTimer20.instance.counterValue = 7200;
+		CountDownTimer20.instance.activatetimer = true;
+		commonlabelterrotriesvalues ();
+		commonlabelterritoryvalues ();
+		PlayerPrefs.SetString ("sysStringdailygiftmoneyperclicktwohours", System.DateTime.Now.ToBinary ().ToString ());
+		PlayerPrefs.SetInt ("dailygiftperclicktwohoursmoney", 7200);
+		PlayerPrefs.SetString ("sysStringdailygiftmoneyterrotriestwohours", System.DateTime.Now.ToBinary ().ToString ());
+		PlayerPrefs.SetInt ("dailygiftterrotriestwohoursmoney", 7200);
+		PlayerPrefs.SetInt ("dailygiftrewardAd", 1);
+		DailyGiftPopUp.SetActive (false);
+	}
 }

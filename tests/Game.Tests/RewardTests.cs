@@ -307,4 +307,31 @@ public class RewardTests : Play
 		Wait (1);
 		Assert.Equal (19, Score () - before);
 	}
+
+	[Fact]
+	public void DailyGiftClaimBoostsTapsAndIncomeForTwoHoursAndStaysClaimedOnRelaunch ()
+	{
+		for (int step = 1; step <= 17; step++)
+			Click ("newTutorialClick");
+		PlayerPrefs.SetString ("gamescore", "100000");
+		BuyTerritoriesForNineteenASecond ();
+		Click ("ReputationClick");
+		Click ("StudentClick");
+		Click ("StudentClick");
+		Click ("ReputationClose");
+		Assert.Equal ("$ 5", Label ("terrotoryLabel"));
+		Relaunch ();
+		Assert.True (Shown ("DailyGiftPopUp"));
+		Click ("dailyGiftClaimBtnClick");
+		Assert.False (Shown ("DailyGiftPopUp"));
+		Assert.Equal ("$ 6", Label ("terrotoryLabel"));
+		Assert.Equal ("$ 23", Label ("territoryLabel"));
+		Relaunch ();
+		Assert.False (Shown ("DailyGiftPopUp"));
+		Assert.Equal ("$ 6", Label ("terrotoryLabel"));
+		Assert.Equal ("$ 23", Label ("territoryLabel"));
+		var before = Score ();
+		Tap ();
+		Assert.Equal (6, Score () - before);
+	}
 }

@@ -43,6 +43,7 @@ public class CountDownTimer20 : MonoBehaviour
 			// FuntimerExtra runs after the per-second value is lowered, so it works with the
 			// reduced rate.
 			GameManager.instance.FuntimerExtra ();
+			GameManager.instance.commonlabelterritoryvalues ();
 			// 1 keeps this block from repeating every frame.
 			counterValue = 1;
 			PlayerPrefs.SetInt ("dailygiftterrotriestwohoursmoney", 0);

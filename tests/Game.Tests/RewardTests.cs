@@ -303,6 +303,7 @@ public class RewardTests : Play
 		Do ("resume");
 		Wait (2);
 		Assert.Equal (0, PlayerPrefs.GetInt ("magicmoneyterrotriestwohours"));
+		Assert.Equal ("$ 19", Label ("territoryLabel"));
 		before = Score ();
 		Wait (1);
 		Assert.Equal (19, Score () - before);

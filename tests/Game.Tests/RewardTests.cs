@@ -99,7 +99,8 @@ public class RewardTests : Play
 		Assert.Equal (card, Sprite ($"fbicards[{int.Parse (card) - 1}]"));
 		Assert.Equal (4, Enumerable.Range (0, 5).Count (i => Sprite ($"fbicards[{i}]") == "single_card"));
 		Assert.Equal ("X 0", Label ("wildcardLabel"));
-		Assert.Equal (1, PlayerPrefs.GetInt ("trackfbi" + card));
+		// Card 3 has nothing to pay: its raid ends at once and is not kept for the next launch.
+		Assert.Equal (card == "3" ? 0 : 1, PlayerPrefs.GetInt ("trackfbi" + card));
 		Assert.Equal (0, PlayerPrefs.GetInt ("trackfbi"));
 	}
 
@@ -271,7 +272,10 @@ public class RewardTests : Play
 		Click ("fbicard2click");
 		var card = Sprite ("fbicards[5]");
 		Relaunch ();
-		Assert.True (Shown ("fbi"));
+		// The card is drawn at random; card 3 has nothing to pay and ends the raid at once.
+		Assert.Equal (card != "3", Shown ("fbi"));
+		if (card == "3")
+			return;
 		Assert.True (Shown ("fbiScene2"));
 		Assert.False (Shown ("fbiScene1"));
 		Assert.Equal (card, Sprite ("fbicards[5]"));

@@ -19,6 +19,13 @@ public partial class GameManager : MonoBehaviour
 	/// and fbiearthDoublebool only after this runs, so the marks the raid's ad set
 	/// (WatchAdRewardfbiReduced, WatchAdRewardfbiDouble) follow the values they had before the click.
 	/// </summary>
+	/// <summary>
+	/// What the revealed card shows, kept for its buttons: the credits and money per second it
+	/// adds (negative for a penalty) and the wildcards that pay a penalty instead.
+	/// </summary>
+	BigInteger fbiRaidCredits, fbiRaidPersec;
+	int fbiWildcardCost;
+
 	void CommonFbiClicks(int cardvalue)
 	{
 		// fbiCardvalue is what the fbiearth ad regions read to re-reveal the same card.
@@ -51,6 +58,9 @@ public partial class GameManager : MonoBehaviour
 			BigInteger penaltypersec = BigInteger.Divide(BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse(penaltypercent)), BigInteger.Parse("100"));
 			redLabel.text = ("[FFFF00]PAY PENALTY[-] \n\n" + "CREDITS -" + Calculations(penaltycredits.ToString()) + "\n\n" + "MONEY /SEC -" + Calculations(penaltypersec.ToString()));
 			greenLabel.text = "Pay " + wildcardcost + " Wildcard";
+			fbiRaidCredits = BigInteger.Negate(penaltycredits);
+			fbiRaidPersec = BigInteger.Negate(penaltypersec);
+			fbiWildcardCost = int.Parse(wildcardcost);
 		}
 		else if (cardvalue == 2)
 		{
@@ -62,6 +72,8 @@ public partial class GameManager : MonoBehaviour
 			redLabel.text = "Pay Penalty  " + Calculations(bonuscredits.ToString());
 			greenLabel.text = ("[FFFF00]CLAIM 50% BONUS[-] \n\n" + "CREDITS +" + Calculations(bonuscredits.ToString()) + "\n\n" + "MONEY /SEC +" + Calculations(bonuspersec.ToString()));
 			fbiclaimRewardlabel.text = ("[FFFF00]CLAIM 50% BONUS[-] \n\n" + "CREDITS +" + Calculations(bonuscredits.ToString()) + "\n\n" + "MONEY /SEC +" + Calculations(bonuspersec.ToString()));
+			fbiRaidCredits = bonuscredits;
+			fbiRaidPersec = bonuspersec;
 		}
 		else
 		{
@@ -83,30 +95,17 @@ public partial class GameManager : MonoBehaviour
 
 	/// <summary>
 	/// The red button, shown only on a penalty card (1, 4 or 5): pays the penalty redLabel shows,
-	/// worked out as CommonFbiClicks does, 35%, 10% or 20% of gamescore taken from the credits and
-	/// the same share of territorytotal taken from the money per second. Then the raid ends.
+	/// taken from the credits and from the money per second. Then the raid ends.
 	/// </summary>
 	public void fbiRedBtnClick()
 	{
-		string penaltypercent = "20";
-		if (fbiCardvalue == 1)
-		{
-			penaltypercent = "35";
-		}
-		if (fbiCardvalue == 4)
-		{
-			penaltypercent = "10";
-		}
-		BigInteger penaltycredits = BigInteger.Divide(BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse(penaltypercent)), BigInteger.Parse("100"));
-		BigInteger penaltypersec = BigInteger.Divide(BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse(penaltypercent)), BigInteger.Parse("100"));
-		fbiRaidScore(BigInteger.Negate(penaltycredits), BigInteger.Negate(penaltypersec));
+		fbiRaidScore(fbiRaidCredits, fbiRaidPersec);
 		fbiRaidEnd(fbiRed);
 	}
 
 	/// <summary>
-	/// The green button. On the bonus card (2) it claims the bonus greenLabel shows, 50% of
-	/// gamescore added to the credits and 50% of territorytotal to the money per second, and
-	/// fbiclaimReward shows it. On a penalty card it pays the wildcards greenLabel asks (5, 2 or
+	/// The green button. On the bonus card (2) it claims the bonus greenLabel shows, added to the
+	/// credits and to the money per second, and fbiclaimReward shows it. On a penalty card it pays the wildcards greenLabel asks (5, 2 or
 	/// 3) instead of the penalty; as a territory is bought only when its full price can be paid,
 	/// nothing is taken and the raid stays open while fewer wildcards are held.
 	/// </summary>
@@ -114,24 +113,13 @@ public partial class GameManager : MonoBehaviour
 	{
 		if (fbiCardvalue == 2)
 		{
-			BigInteger bonuscredits = BigInteger.Divide(BigInteger.Multiply(BigInteger.Parse(PlayerPrefs.GetString("gamescore")), BigInteger.Parse("50")), BigInteger.Parse("100"));
-			BigInteger bonuspersec = BigInteger.Divide(BigInteger.Multiply(BigInteger.Parse(territorytotal), BigInteger.Parse("50")), BigInteger.Parse("100"));
-			fbiRaidScore(bonuscredits, bonuspersec);
+			fbiRaidScore(fbiRaidCredits, fbiRaidPersec);
 			fbiRaidEnd(fbiclaimReward);
 			return;
 		}
-		int wildcardcost = 3;
-		if (fbiCardvalue == 1)
+		if (PlayerPrefs.GetInt("wildcards") >= fbiWildcardCost)
 		{
-			wildcardcost = 5;
-		}
-		if (fbiCardvalue == 4)
-		{
-			wildcardcost = 2;
-		}
-		if (PlayerPrefs.GetInt("wildcards") >= wildcardcost)
-		{
-			PlayerPrefs.SetInt("wildcards", PlayerPrefs.GetInt("wildcards") - wildcardcost);
+			PlayerPrefs.SetInt("wildcards", PlayerPrefs.GetInt("wildcards") - fbiWildcardCost);
 			wildcardLabel.text = ("X " + PlayerPrefs.GetInt("wildcards"));
 			fbiRaidEnd(fbiGreen);
 		}

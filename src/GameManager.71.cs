@@ -94,9 +94,17 @@ public partial class GameManager : MonoBehaviour
 	/// last worked out by FuntimerExtra. The same total is saved as "totalterritoryLabel".
 	/// </summary>
 	public void commonlabelterritoryvalues() {
-		string perSecond = (BigInteger.Parse(territorytotal) + tempmynumbertemp2 + tempmynumbertempmp4 + tempmynumbertempmp8 + tempmynumbertempmp10 + tempmynumbertempmp6).ToString();
+		string perSecond = perSecondIncome().ToString();
 		PlayerPrefs.SetString("totalterritoryLabel", perSecond);
 		territoryLabel.text = "$ " + (perSecond.Length <= 6 ? CalculationBelow(perSecond) : Calculations(perSecond));
+	}
+
+	/// <summary>
+	/// The income per second that the label shows and each second pays: territorytotal plus the
+	/// per-second bonuses last worked out by FuntimerExtra.
+	/// </summary>
+	BigInteger perSecondIncome() {
+		return BigInteger.Parse(territorytotal) + tempmynumbertemp2 + tempmynumbertempmp4 + tempmynumbertempmp8 + tempmynumbertempmp10 + tempmynumbertempmp6;
 	}
 
 	/// <summary>

@@ -77,7 +77,7 @@ public partial class GameManager : MonoBehaviour
 	/// </summary>
 	void payPerSecond(int seconds)
 	{
-		numbers.BigInteger income = (numbers.BigInteger.Parse(territorytotal) + tempmynumbertemp2 + tempmynumbertempmp4 + tempmynumbertempmp8 + tempmynumbertempmp10 + tempmynumbertempmp6) * seconds;
+		numbers.BigInteger income = perSecondIncome() * seconds;
 		PlayerPrefs.SetString("gamescore", (numbers.BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + income).ToString());
 		PlayerPrefs.SetString("FBIscore", (numbers.BigInteger.Parse(PlayerPrefs.GetString("FBIscore")) + income).ToString());
 		PlayerPrefs.SetString("levelindicate", (numbers.BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + income).ToString());

@@ -644,8 +644,9 @@ public partial class GameManager : MonoBehaviour
         farm.SetActive(false);
 
         // The bonus is earned * bongPercentageValue1 / 100. For example, 2000 earned at 15 gives
-        // 300. collectFarmmynumber3 is a field, so when bongBarValue1 is 0 it keeps the bonus from
-        // an earlier collect.
+        // 300. collectFarmmynumber3 is a field, so it is cleared first and stays 0 when
+        // bongBarValue1 is 0.
+        collectFarmmynumber3 = BigInteger.Zero;
         if (PlayerPrefs.GetInt("bongBarValue1") > 0)
         {
             BigInteger tempMultiplyfarm6 = BigInteger.Multiply(

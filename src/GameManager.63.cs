@@ -1430,8 +1430,8 @@ public partial class GameManager : MonoBehaviour {
 								deal7.SetActive (false);
 								deal8.SetActive (false);
 								deal9.SetActive (true);
-								deal9normal.SetActive (true);
-								deal9noauto.SetActive (false);
+								deal9normal.SetActive (false);
+								deal9noauto.SetActive (true);
 								deal10.SetActive (false);
 								specialDealLabel.text = "Two Special Deals !";
 							}
@@ -1673,8 +1673,8 @@ public partial class GameManager : MonoBehaviour {
 							deal7.SetActive (false);
 							deal8.SetActive (false);
 							deal9.SetActive (true);
-							deal9normal.SetActive (true);
-							deal9noauto.SetActive (false);
+							deal9normal.SetActive (false);
+							deal9noauto.SetActive (true);
 							deal10.SetActive (false);
 							specialDealLabel.text = "Two Special Deals !";
 						}

@@ -768,10 +768,9 @@ public partial class GameManager : MonoBehaviour
 		{
 			// The farm panel is hidden first, so it closes whatever the branches below do.
 			farm.SetActive(false);
-			// The bonus is recomputed only while bongBarValue1 is above zero. Otherwise
-			// collectFarmmynumber3 is not touched here, and the value it already holds is still
-			// added below and shown in the popup. Integer division drops the fraction, so 999 at
-			// 15% gives 149.
+			// The bonus is cleared first and recomputed only while bongBarValue1 is above zero.
+			// Integer division drops the fraction, so 999 at 15% gives 149.
+			collectFarmmynumber3 = BigInteger.Zero;
 			if (PlayerPrefs.GetInt("bongBarValue1") > 0)
 			{
 				BigInteger temppercentage1 = System.Numerics.BigInteger.Multiply(System.Numerics.BigInteger.Parse(PlayerPrefs.GetString("earnedvalue")), System.Numerics.BigInteger.Parse(PlayerPrefs.GetInt("bongPercentageValue1") + ""));

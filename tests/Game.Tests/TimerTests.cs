@@ -54,6 +54,24 @@ public class TimerTests : Play
 	}
 
 	[Fact]
+	public void AFocusBackWithoutAPauseCountsNoTimeTheTicksCountedAgain ()
+	{
+		PlayerPrefs.SetString ("totalhrs", "3600");
+		PlayerPrefs.SetString ("totalcapacity", "100000");
+		PlayerPrefs.SetString ("earnedvalue", "0");
+		CountDownTimer.instance.counterValue = 0;
+		Arm ("CountDownTimer10", 600);
+		// Stamps a minute old, as after a minute of play since the launch's focus.
+		AwayFor ("sysString", 60);
+		AwayFor ("sysStringmagicdoublebalance", 60);
+		Wait (3.1);
+		Engine.SendMessage ("OnApplicationFocus", false);
+		Engine.SendMessage ("OnApplicationFocus", true);
+		Assert.Equal (597, CountDownTimer10.instance.counterValue);
+		Assert.Equal ("3", PlayerPrefs.GetString ("earnedvalue"));
+	}
+
+	[Fact]
 	public void ASecondLaunchGoesOnFromTheSavedTimesAndCreditsTheFarmForTheTimeAway ()
 	{
 		PlayerPrefs.SetInt ("didtutorialfinish", 1);

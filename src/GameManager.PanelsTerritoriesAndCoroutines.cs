@@ -223,7 +223,7 @@ public partial class GameManager : MonoBehaviour
 			PlayerPrefs.SetString("territoriesLevel" + slot, newLevel.ToString());
 			territoriesLevel[slot].text = PlayerPrefs.GetString("territoriesLevel" + slot);
 
-			// Mission tasks "Upgrade Menu item #(slot+1)"; each target is set in GM.23 when the
+			// Mission tasks "Upgrade Menu item #(slot+1)"; each target is set in missionsclaimReward when the
 			// mission before it is claimed.
 			switch (slot)
 			{

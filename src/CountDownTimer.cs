@@ -74,7 +74,7 @@ public class CountDownTimer : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue++;
 		PlayerPrefs.SetInt ("farmtime", counterValue);
-		PlayerPrefs.SetString ("sysString", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		FarmEarn (counterValue - 1, counterValue);
 		// The coroutine restarts itself, so a single chain keeps running until stopped by name.
 		StartCoroutine ("StartCounter");

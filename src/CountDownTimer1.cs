@@ -70,7 +70,7 @@ public class CountDownTimer1 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("watchadtimerbuffer", counterValue);
-		PlayerPrefs.SetString ("sysStringwatchadbuffer", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		// The coroutine restarts itself, so a single chain keeps running until stopped by name.
 		StartCoroutine ("StartCounter");
 

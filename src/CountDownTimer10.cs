@@ -71,7 +71,7 @@ public class CountDownTimer10 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("magicdoublebalance", counterValue);
-		PlayerPrefs.SetString ("sysStringmagicdoublebalance", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		// The coroutine restarts itself after each tick, so one chain keeps running until
 		// StopCoroutine by name ends it.
 		StartCoroutine ("StartCounter");

@@ -77,7 +77,7 @@ public class CountDownTimer11 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("donutMatchterrotriestwohoursmoney", counterValue);
-		PlayerPrefs.SetString ("sysStringdonutMatchmoneyterrotriestwohours", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		StartCoroutine ("StartCounter");
 
 	}

@@ -77,7 +77,7 @@ public class CountDownTimer12 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("donutMatchperclicktwohoursmoney", counterValue);
-		PlayerPrefs.SetString ("sysStringdonutMatchmoneyperclicktwohours", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		StartCoroutine ("StartCounter");
 
 	}

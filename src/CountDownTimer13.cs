@@ -69,7 +69,7 @@ public class CountDownTimer13 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("magicoperationcapacitymoney", counterValue);
-		PlayerPrefs.SetString ("sysStringmagicmoneyoperationcapacity", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		// The coroutine restarts itself, so the count runs until stopped by name.
 		StartCoroutine ("StartCounter");
 

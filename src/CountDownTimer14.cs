@@ -68,7 +68,7 @@ public class CountDownTimer14 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("magicoperationhourmoney", counterValue);
-		PlayerPrefs.SetString ("sysStringmagicmoneyoperationhour", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		// The coroutine restarts itself, so a single chain ticks once per second until stopped by
 		// name.
 		StartCoroutine ("StartCounter");

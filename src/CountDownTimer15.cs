@@ -71,7 +71,7 @@ public class CountDownTimer15 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("magicoperationcapacitytwohoursmoney", counterValue);
-		PlayerPrefs.SetString ("sysStringmagicmoneyoperationcapacitytwohours", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		// The coroutine restarts itself, so a single chain keeps running until stopped by name.
 		StartCoroutine ("StartCounter");
 

@@ -72,7 +72,7 @@ public class CountDownTimer16 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("magicoperationhourtwohoursmoney", counterValue);
-		PlayerPrefs.SetString ("sysStringmagicmoneyoperationhourtwohours", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		// The coroutine restarts itself, so a single chain keeps running until stopped by name.
 		StartCoroutine ("StartCounter");
 

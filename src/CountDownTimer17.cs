@@ -68,7 +68,7 @@ public class CountDownTimer17 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("magicgaingems", counterValue);
-		PlayerPrefs.SetString ("sysStringmagicgaingems", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		// The coroutine restarts itself, so a single chain keeps running until stopped by name.
 		StartCoroutine ("StartCounter");
 

@@ -77,7 +77,7 @@ public class CountDownTimer18 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("magicAdsLimit", counterValue);
-		PlayerPrefs.SetString ("sysStringmagicAdsLimit", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		// The coroutine restarts itself, so a single chain keeps running until stopped by name.
 		StartCoroutine ("StartCounter");
 

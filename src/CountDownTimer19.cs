@@ -80,7 +80,7 @@ public class CountDownTimer19 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("dailygiftperclicktwohoursmoney", counterValue);
-		PlayerPrefs.SetString ("sysStringdailygiftmoneyperclicktwohours", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		StartCoroutine ("StartCounter");
 
 	}

@@ -78,7 +78,7 @@ public class CountDownTimer2 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("missionNexttimerbuffer", counterValue);
-		PlayerPrefs.SetString ("sysStringmissionNextbuffer", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		StartCoroutine ("StartCounter");
 
 	}

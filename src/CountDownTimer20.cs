@@ -82,7 +82,7 @@ public class CountDownTimer20 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("dailygiftterrotriestwohoursmoney", counterValue);
-		PlayerPrefs.SetString ("sysStringdailygiftmoneyterrotriestwohours", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		StartCoroutine ("StartCounter");
 
 	}

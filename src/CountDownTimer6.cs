@@ -70,7 +70,7 @@ public class CountDownTimer6 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("magicterrotriesmoney", counterValue);
-		PlayerPrefs.SetString ("sysStringmagicmoneyterrotries", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		// The coroutine restarts itself, so a single chain keeps running until stopped by name.
 		StartCoroutine ("StartCounter");
 

@@ -69,7 +69,7 @@ public class CountDownTimer7 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("magicperclickmoney", counterValue);
-		PlayerPrefs.SetString ("sysStringmagicmoneyperclick", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		// The coroutine restarts itself, so a single chain keeps running until stopped by name.
 		StartCoroutine ("StartCounter");
 

@@ -80,7 +80,7 @@ public class CountDownTimer8 : MonoBehaviour
 		yield return new WaitForSeconds (1f);
 		counterValue--;
 		PlayerPrefs.SetInt ("magicterrotriestwohoursmoney", counterValue);
-		PlayerPrefs.SetString ("sysStringmagicmoneyterrotriestwohours", System.DateTime.Now.ToBinary ().ToString ());
+		GoToMinimize ();
 		// The coroutine restarts itself, so a single chain keeps running until stopped by name.
 		StartCoroutine ("StartCounter");
 

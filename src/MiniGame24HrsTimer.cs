@@ -97,7 +97,7 @@ public class MiniGame24HrsTimer : MonoBehaviour
         counterValue--;
 
         PlayerPrefs.SetInt("miniGame24Hrs", counterValue);
-        PlayerPrefs.SetString("sysStringminiGame24Hrs", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Restarted by name so the name-based StopCoroutine ends it.
         StartCoroutine("StartCounter");
     }

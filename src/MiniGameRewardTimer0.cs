@@ -71,7 +71,7 @@ public class MiniGameRewardTimer0 : MonoBehaviour {
 		yield return new WaitForSeconds(1);
 		counterValue--;
 		PlayerPrefs.SetInt("miniGameReward0Time", counterValue);
-		PlayerPrefs.SetString("sysStringminiGameReward0Time", System.DateTime.Now.ToBinary().ToString());
+		GoToMinimize();
 		StartCoroutine("StartCounter");
 }
 	public void GoToMinimize()

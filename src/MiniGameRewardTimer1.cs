@@ -66,7 +66,7 @@ public class MiniGameRewardTimer1 : MonoBehaviour {
 		yield return new WaitForSeconds(1);
 		counterValue--;
 		PlayerPrefs.SetInt("miniGameReward1Time", counterValue);
-		PlayerPrefs.SetString("sysStringminiGameReward1Time", System.DateTime.Now.ToBinary().ToString());
+		GoToMinimize();
 		StartCoroutine("StartCounter");
 	}
 	public void GoToMinimize()

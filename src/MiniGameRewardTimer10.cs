@@ -94,7 +94,7 @@ public class MiniGameRewardTimer10 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("miniGameReward10Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward10Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

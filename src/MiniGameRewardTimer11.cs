@@ -94,7 +94,7 @@ public class MiniGameRewardTimer11 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("miniGameReward11Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward11Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

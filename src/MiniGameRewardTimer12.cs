@@ -95,7 +95,7 @@ public class MiniGameRewardTimer12 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("miniGameReward12Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward12Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -95,7 +95,7 @@ public class MiniGameRewardTimer13 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("miniGameReward13Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward13Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -95,7 +95,7 @@ public class MiniGameRewardTimer14 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("miniGameReward14Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward14Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -97,7 +97,7 @@ public class MiniGameRewardTimer15 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("miniGameReward15Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward15Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

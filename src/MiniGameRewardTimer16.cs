@@ -97,7 +97,7 @@ public class MiniGameRewardTimer16 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("miniGameReward16Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward16Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -97,7 +97,7 @@ public class MiniGameRewardTimer17 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("miniGameReward17Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward17Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -94,7 +94,7 @@ public class MiniGameRewardTimer18 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("miniGameReward18Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward18Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -94,7 +94,7 @@ public class MiniGameRewardTimer19 : MonoBehaviour
         yield return new WaitForSeconds(1f);
         counterValue--;
         PlayerPrefs.SetInt("miniGameReward19Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward19Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         StartCoroutine("StartCounter");
     }
 

@@ -94,7 +94,7 @@ public class MiniGameRewardTimer2 : MonoBehaviour
         counterValue--;
 
         PlayerPrefs.SetInt("miniGameReward2Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward2Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Restarts by string name, so StopCoroutine("StartCounter") can end the chain.
         StartCoroutine("StartCounter");
     }

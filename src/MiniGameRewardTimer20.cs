@@ -94,7 +94,7 @@ public class MiniGameRewardTimer20 : MonoBehaviour
         counterValue--;
 
         PlayerPrefs.SetInt("miniGameReward20Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward20Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Restarts by string name so StopCoroutine("StartCounter") reaches the newest link.
         StartCoroutine("StartCounter");
     }

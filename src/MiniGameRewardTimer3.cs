@@ -93,7 +93,7 @@ public class MiniGameRewardTimer3 : MonoBehaviour
         counterValue--;
 
         PlayerPrefs.SetInt("miniGameReward3Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward3Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Name-based restart, matched by the name-based StopCoroutine.
         StartCoroutine("StartCounter");
     }

@@ -95,7 +95,7 @@ public class MiniGameRewardTimer4 : MonoBehaviour
         counterValue--;
 
         PlayerPrefs.SetInt("miniGameReward4Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward4Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Restarted by name so StopCoroutine("StartCounter") stops it.
         StartCoroutine("StartCounter");
     }

@@ -94,7 +94,7 @@ public class MiniGameRewardTimer5 : MonoBehaviour
         counterValue--;
 
         PlayerPrefs.SetInt("miniGameReward5Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward5Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Name-based restart lets the name-based StopCoroutine end it.
         StartCoroutine("StartCounter");
     }

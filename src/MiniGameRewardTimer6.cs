@@ -92,7 +92,7 @@ public class MiniGameRewardTimer6 : MonoBehaviour
         counterValue--;
 
         PlayerPrefs.SetInt("miniGameReward6Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward6Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Restarted by name so the matching StopCoroutine can end it.
         StartCoroutine("StartCounter");
     }

@@ -92,7 +92,7 @@ public class MiniGameRewardTimer7 : MonoBehaviour
         counterValue--;
 
         PlayerPrefs.SetInt("miniGameReward7Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward7Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Name-based restart, stopped by the name-based StopCoroutine.
         StartCoroutine("StartCounter");
     }

@@ -92,7 +92,7 @@ public class MiniGameRewardTimer8 : MonoBehaviour
         counterValue--;
 
         PlayerPrefs.SetInt("miniGameReward8Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward8Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Restarted by name to match the name-based StopCoroutine.
         StartCoroutine("StartCounter");
     }

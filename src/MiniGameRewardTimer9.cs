@@ -92,7 +92,7 @@ public class MiniGameRewardTimer9 : MonoBehaviour
         counterValue--;
 
         PlayerPrefs.SetInt("miniGameReward9Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGameReward9Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Name-based restart so StopCoroutine("StartCounter") ends it.
         StartCoroutine("StartCounter");
     }

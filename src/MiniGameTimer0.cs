@@ -81,7 +81,7 @@ public class MiniGameTimer0 : MonoBehaviour
         counterValue--;
 
         PlayerPrefs.SetInt("miniGame0Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGame0Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Restarted by name so StopCoroutine("StartCounter") stops it.
         StartCoroutine("StartCounter");
     }

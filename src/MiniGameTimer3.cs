@@ -65,7 +65,7 @@ public class MiniGameTimer3 : MonoBehaviour
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("miniGame3Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGame3Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Each run waits one second, saves the new value and then starts itself again, giving one
         // tick per second.
         StartCoroutine("StartCounter");

@@ -53,7 +53,7 @@ public class MiniGameTimer5 : MonoBehaviour {
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("miniGame5Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGame5Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Restarting by name keeps the chain stoppable with StopCoroutine("StartCounter").
         StartCoroutine("StartCounter");
     }

@@ -53,7 +53,7 @@ public class MiniGameTimer7 : MonoBehaviour {
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("miniGame7Time", counterValue);
-        PlayerPrefs.SetString("sysStringminiGame7Time", System.DateTime.Now.ToBinary().ToString());
+        GoToMinimize();
         // Restarting by name keeps the chain stoppable with StopCoroutine("StartCounter").
         StartCoroutine("StartCounter");
     }
